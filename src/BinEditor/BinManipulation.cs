@@ -1,0 +1,518 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.IO;
+using Microsoft.Win32;
+using System.Windows.Forms;
+
+namespace BinEditor
+{
+    /// <summary>
+    /// Edits CUTTER.PRJ and the .BIN files under &lt;drive&gt;\BIN\. CUTTER.PRJ is a 118-byte
+    /// header, then one 32-byte bin name slot per bin, then one 32-byte slot per clip entry.
+    /// </summary>
+    public class BinManipulation
+    {
+        //Stuff to make sure the user doesn't remove OUTTAKES.BIN and CLIPS.BIN as well as keep track of where stuff is in the prj.
+
+        //User adds a bin, just rewrites the CUTTER.PRJ with the new .BIN file in.
+        public void createUserBin(string DriveLetter, string userBinName)
+        {
+            //Get the BIN Directory
+            DirectoryInfo binDirectory = new DirectoryInfo(DriveLetter + @"\BIN\");
+
+            //Get the .PRJ:
+            string PrjFileName1 = "CUTTER.PRJ";
+            string fpath = binDirectory.ToString() + PrjFileName1;
+            FileInfo prjInfo1 = new FileInfo(fpath);
+
+            //Go get the original PRJ file
+            FileStream binStream = File.OpenRead(fpath);
+            BinaryReader binReader = new BinaryReader(binStream);
+
+            // Byte 117 of the header holds the bin count and byte 115 the clip count, each one
+            // byte, so at most 255 of each.
+            byte[] prjFileHeader = new byte[118];
+            binReader.Read(prjFileHeader, 0, 118);
+
+            //Find out how many file names are present still.
+            byte howmanyBinsRemain = (byte)prjFileHeader.GetValue(117);
+            byte howMuchClipsRemain = (byte)prjFileHeader.GetValue(115);
+            // With 3 clip entries the clip block is 3 * 32 = 96 bytes.
+            int clipsandBinOffset = howMuchClipsRemain * 32;
+            int clipsandBinFileNameLength = howmanyBinsRemain * 32;
+
+            //Read in the file names:
+            byte[] clipandBinFileNames = new byte[clipsandBinOffset];
+            byte[] BinFileNames = new byte[clipsandBinFileNameLength];
+            // The bin name slots come straight after the header, before the clip slots, so they
+            // must be read in this order.
+            binReader.Read(BinFileNames, 0, clipsandBinFileNameLength);
+            binReader.Read(clipandBinFileNames, 0, clipsandBinOffset);
+
+            //Make a list of all of the names of the bins.
+            int howmanyBinstoRead = (int)howmanyBinsRemain;
+            int thisBinIncrement = 0;
+            string valDouble;
+            char[] binName = new char[32];
+            int numberofbinsread = 0;
+            string[] binNameList = new string[(int)howmanyBinsRemain];
+
+
+            while (howmanyBinstoRead > 0)
+            {
+                int count1;
+                // Each slot is 32 bytes of ASCII padded with zero bytes; the padding is trimmed
+                // below.
+                for (count1 = 0; count1 < 32; count1++)
+                {
+                    valDouble = BinFileNames.GetValue(thisBinIncrement + count1).ToString();
+                    binName[count1] = (char)byte.Parse(valDouble, System.Globalization.NumberStyles.Number);
+                }
+
+                string convertedBinName = new string(binName);
+
+                //See if the Selected Bin is the same as any of the Bins that are being read.
+                string fullBinName = convertedBinName.TrimEnd('\0'); //If we think we found it, then we gotta cut it off correctly.
+                binNameList[numberofbinsread] = fullBinName;
+
+                //Add one to the number of bins read in.
+                numberofbinsread++;
+                //Bin read is done.
+                howmanyBinstoRead--;
+                // count1 is 32 here, so this steps to the next slot.
+                thisBinIncrement = thisBinIncrement + count1;
+
+            }
+            // The reader is closed before the file is deleted and rewritten below.
+            binReader.Close();
+            binStream.Close();
+
+            //Now that we have the select name, lets make sure a bin with this name doesn't already exist!.
+            if (Array.IndexOf(binNameList, userBinName + ".BIN") < 0)
+            {
+                // Adding a bin when the count is already 255 wraps the byte back to 0.
+                prjFileHeader.SetValue(howmanyBinsRemain = (byte)(howmanyBinsRemain + 1), 117);
+
+                //Convert the new string to a byte array:
+                ASCIIEncoding binNameASCII = new ASCIIEncoding();
+                // A name longer than 32 bytes including ".BIN" makes CopyTo throw, after the count
+                // has already been raised in the header.
+                byte[] byteArrayBin = new byte[32];
+                byte[] binName256 = binNameASCII.GetBytes(userBinName + ".BIN");
+                binName256.CopyTo(byteArrayBin, 0);
+
+                //Delete the prj file
+                File.Delete(fpath);
+                //Create the stream and write the file.
+                FileStream prjStream = File.Create(fpath);
+                BinaryWriter prjWriter = new BinaryWriter(prjStream);
+                // The new slot goes after the existing bin slots and before the clip slots,
+                // keeping the layout the header counts describe.
+                prjWriter.Write(prjFileHeader);
+                prjWriter.Write(BinFileNames);
+                prjWriter.Write(byteArrayBin);
+                prjWriter.Write(clipandBinFileNames);
+                prjStream.Close();
+                prjWriter.Close();
+
+                //Now make the .BIN file too!
+                string Binstring = @"\" + userBinName;
+                //Write new bin name to BIN folder
+                string Createpath = binDirectory.ToString() + Binstring + ".BIN";
+
+
+
+                FileStream createStreamout = File.Create(Createpath);
+                BinaryWriter createReader = new BinaryWriter(createStreamout);
+
+                //Write all the bits of the .BIN file here
+
+                //File magic number.
+                createReader.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.MagicNumber));
+
+                //Header Size in bytes
+                createReader.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.sizeOfHeader));
+
+                //Version of .BIN File
+                createReader.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.versionNumber));
+
+                //File Name of the associated PRJ
+                createReader.Write(NLTFileConstructor.PRJOptions.BINFile.prjFileName);
+
+                //Bin Name
+                char[] thisFileName = new char[32];
+                // The name is padded into a fixed 32-char array; BinaryWriter writes chars as
+                // UTF-8, so ASCII names give 32 bytes.
+                NLTFileConstructor.PRJOptions.BINFile.thisFileName = (userBinName + ".BIN").ToCharArray();
+                NLTFileConstructor.PRJOptions.BINFile.thisFileName.CopyTo(thisFileName, 0);
+                createReader.Write(thisFileName);
+
+                //User Name
+                char[] userName = new char[32];
+                NLTFileConstructor.PRJOptions.BINFile.userName = (userBinName).ToCharArray();
+                NLTFileConstructor.PRJOptions.BINFile.userName.CopyTo(userName, 0);
+                createReader.Write(userName);
+
+                //Bin Active
+                createReader.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.isBinActive));
+
+                //Clip Sort Method
+                createReader.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.clipSortMethod));
+
+                //Number of entries
+                createReader.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.numberOfClips));
+
+
+
+                //Close the .BIN file.
+                createReader.Close();
+                createStreamout.Close();
+            }
+            else
+            {
+                MessageBox.Show("There is already a .BIN file with this name, please try again.", "File already exists!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+
+            // The existing name is refused without touching any file.
+            return;
+        }
+
+        //Remove the User Bin from the PRJ.
+        public void removeUserBin(string DriveLetter, string selectedBinName)
+        {
+            /////Stuff that doesn't remove the reserved bins
+            if (selectedBinName != "OUTTAKES.BIN")
+            {
+                // The two reserved bins are refused by exact name before any file is opened.
+                if (selectedBinName != "CLIPS.BIN")
+                {
+                    //Get the BIN Directory
+                    DirectoryInfo binDirectory = new DirectoryInfo(DriveLetter + @"\BIN\");
+
+                    //Get the .PRJ:
+                    string PrjFileName1 = "CUTTER.PRJ";
+                    string fpath = binDirectory.ToString() + PrjFileName1;
+                    // The bin file lives beside CUTTER.PRJ and is named exactly as its slot.
+                    string fOpath = binDirectory.ToString() + selectedBinName;
+                    FileInfo prjInfo1 = new FileInfo(fpath);
+
+
+
+                    //Go get the original PRJ file
+                    FileStream binStream = File.OpenRead(fpath);
+                    BinaryReader binReader = new BinaryReader(binStream);
+
+                    byte[] prjFileHeader = new byte[118];
+                    binReader.Read(prjFileHeader, 0, 118);
+
+                    //Find out how many file names are present still.
+                    byte howmanyBinsRemain = (byte)prjFileHeader.GetValue(117);
+                    byte howMuchClipsRemain = (byte)prjFileHeader.GetValue(115);
+                    int clipsandBinOffset = howMuchClipsRemain * 32;
+                    int clipsandBinFileNameLength = howmanyBinsRemain * 32;
+
+                    //Read in the file names:
+                    byte[] clipandBinFileNames = new byte[clipsandBinOffset];
+                    byte[] BinFileNames = new byte[clipsandBinFileNameLength];
+                    binReader.Read(BinFileNames, 0, clipsandBinFileNameLength);
+                    binReader.Read(clipandBinFileNames, 0, clipsandBinOffset);
+
+                    binReader.Close();
+                    binStream.Close();
+
+                    string valDouble = "";
+                    char[] binBlankName = new char[32];
+                    // Sized for one fewer bin, so this assumes the selected name is present
+                    // exactly once.
+                    string[] binNamesList = new string[howmanyBinsRemain - 1];
+                    int thisBinIncrement = 0;
+                    int thisBinIncrement2 = 0;
+                    byte NumberBinRemains = howmanyBinsRemain;
+
+                    //Go search through the files and remove the one selected
+                    while (howmanyBinsRemain > 0)
+                    {
+                        int count1;
+                        for (count1 = 0; count1 < 32; count1++)
+                        {
+                            valDouble = BinFileNames.GetValue(thisBinIncrement2 + count1).ToString();
+                            binBlankName[count1] = (char)byte.Parse(valDouble, System.Globalization.NumberStyles.Number);
+                        }
+
+                        //Convert the bten number to a string.
+                        string convertedBinName = new string(binBlankName);
+
+                        //See if the Selected Bin is the same as any of the Bins that are being read.
+                        string fullBinName = convertedBinName.TrimEnd('\0'); //If we think we found it, then we gotta cut it off correctly.
+
+                        // Every slot that does not match is kept, in its original order.
+                        if (fullBinName != selectedBinName)
+                        {
+                            binNamesList[thisBinIncrement] = fullBinName;
+                            thisBinIncrement++;
+                        }
+                        else
+                        {
+                            // Only the count written back drops; the slots themselves come from
+                            // binNamesList.
+                            NumberBinRemains--;
+                        }
+
+                        thisBinIncrement2 = thisBinIncrement2 + count1;
+                        howmanyBinsRemain--;
+                    }
+
+                    ////BinFiles New Array
+                    byte[] NewBinFileNames = new byte[32 * NumberBinRemains];
+                    int writeby = 0;
+                    ASCIIEncoding NanoASCII = new ASCIIEncoding();
+                    foreach (string BinniNanos in binNamesList)
+                    {
+                        byte[] NanoNano = NanoASCII.GetBytes(BinniNanos);
+                        NanoNano.CopyTo(NewBinFileNames, writeby);
+                        writeby = writeby + 32;
+                    }
+
+
+                    // Written into the header copy before the PRJ is rewritten.
+                    prjFileHeader.SetValue(NumberBinRemains, 117);
+
+                    //Delete the prj file
+                    File.Delete(fpath);
+                    //Create the stream and write the file.
+                    using (FileStream prjStream = File.Create(fpath))
+                    {
+                        using (BinaryWriter prjWriter = new BinaryWriter(prjStream))
+                        {
+                            prjWriter.Write(prjFileHeader);
+                            prjWriter.Write(NewBinFileNames);
+                            prjWriter.Write(clipandBinFileNames);
+                            prjStream.Close();
+                            prjWriter.Close();
+                            /////Delete the User Bin!////////:
+                            File.Delete(fOpath);
+                        }
+                    }
+                }
+                else
+                {
+                    MessageBox.Show("CLIPS.BIN is reserved, and cannot be removed.", "Reserved Bin", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+            else
+            {
+                MessageBox.Show("OUTTAKES.BIN is reserved, and cannot be removed.", "Reserved Bin", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+
+            return;
+        }
+
+
+
+
+        public void renameUserBin(string DriveLetter, string selectedBinName, string userBinName)
+        {
+            /////Stuff that doesn't rename the reserved bins
+            if (selectedBinName != "OUTTAKES.BIN")
+            {
+                if (selectedBinName != "CLIPS.BIN")
+                {
+
+
+                    //Get the BIN Directory
+                    DirectoryInfo binDirectory = new DirectoryInfo(DriveLetter + @"\BIN\");
+
+                    //Get the .PRJ:
+                    string PrjFileName1 = "CUTTER.PRJ";
+                    string fpath = binDirectory.ToString();
+                    string binFilename = fpath + PrjFileName1;
+                    string binFileOldName = fpath + selectedBinName;
+                    FileInfo prjInfo1 = new FileInfo(binFilename);
+
+
+
+                    //Go get the original PRJ file
+                    FileStream binStream = File.OpenRead(binFilename);
+                    BinaryReader binReader = new BinaryReader(binStream);
+
+                    byte[] prjFileHeader = new byte[118];
+                    binReader.Read(prjFileHeader, 0, 118);
+
+                    //Find out how many file names are present still.
+                    byte howmanyBinsRemain = (byte)prjFileHeader.GetValue(117);
+                    byte howMuchClipsRemain = (byte)prjFileHeader.GetValue(115);
+                    int clipsandBinOffset = howMuchClipsRemain * 32;
+                    int clipsandBinFileNameLength = howmanyBinsRemain * 32;
+
+                    //Read in the file names:
+                    byte[] clipandBinFileNames = new byte[clipsandBinOffset];
+                    byte[] BinFileNames = new byte[clipsandBinFileNameLength];
+                    binReader.Read(BinFileNames, 0, clipsandBinFileNameLength);
+                    binReader.Read(clipandBinFileNames, 0, clipsandBinOffset);
+
+                    //Convert the new string to a byte array:
+                    ASCIIEncoding binNameASCII = new ASCIIEncoding();
+                    // The new name plus ".BIN" must fit in 32 bytes or CopyTo throws before any
+                    // file is changed.
+                    byte[] byteArrayBin = new byte[32];
+                    byte[] binName256 = binNameASCII.GetBytes(userBinName + ".BIN");
+                    binName256.CopyTo(byteArrayBin, 0);
+
+                    binReader.Close();
+                    binStream.Close();
+                    string valDouble = "";
+                    char[] binBlankName = new char[32];
+                    int thisBinIncrement = 0;
+                    int writeby;
+                    int valLength;
+
+                    //////////////////////////Go Search Through Bin File Names for the one we want to rename
+                    while (howmanyBinsRemain > 0)
+                    {
+                        int count1;
+                        for (count1 = 0; count1 < 32; count1++)
+                        {
+                            valDouble = BinFileNames.GetValue(thisBinIncrement + count1).ToString();
+                            binBlankName[count1] = (char)byte.Parse(valDouble, System.Globalization.NumberStyles.Number);
+                        }
+
+                        //Convert the bten number to a string.
+                        string convertedBinName = new string(binBlankName);
+
+                        //See if the Selected Bin is the same as any of the Bins that are being read.
+                        string fullBinName = convertedBinName.TrimEnd('\0'); //If we think we found it, then we gotta cut it off correctly.
+                        // On a match the loop stops, and thisBinIncrement still points at the
+                        // start of the matching slot.
+                        if (selectedBinName == fullBinName)
+                        {
+                            //Selected Name is the same as this bin, break the loop.
+                            howmanyBinsRemain = 0;
+
+                            //OK, break the loop, and then overwrite the array at this point with the new bin name.
+                            writeby = 0;
+                            // The bound is start + 31, so 31 bytes are copied and the last byte of
+                            // the slot keeps its old value.
+                            valLength = thisBinIncrement + (count1 - 1);
+                            while (thisBinIncrement < valLength)
+                            {
+                                BinFileNames.SetValue(byteArrayBin[writeby], thisBinIncrement);
+                                thisBinIncrement = thisBinIncrement + 1;
+                                writeby = writeby + 1;
+                            }
+
+                        }
+                        else
+                        {
+                            // Without a match no slot changes, but the PRJ is still rewritten as
+                            // it was.
+                            howmanyBinsRemain--;
+                            thisBinIncrement = thisBinIncrement + count1;
+                        }
+
+                    }
+
+                    //Delete the prj file
+                    File.Delete(binFilename);
+                    //Create the stream and write the file.
+                    using (FileStream prjStream = File.Create(binFilename))
+                    {
+                        using (BinaryWriter prjWriter = new BinaryWriter(prjStream))
+                        {
+                            prjWriter.Write(prjFileHeader);
+                            prjWriter.Write(BinFileNames);
+                            prjWriter.Write(clipandBinFileNames);
+                            prjStream.Close();
+                            prjWriter.Close();
+                        }
+                    }
+
+                    ///Now Rename the previous user .BIN.
+                    string selectedBinNameFull = selectedBinName;
+
+                    string newName = userBinName;
+                    string newNamePath = fpath + newName + ".BIN";
+
+                    //Get the Old Bin name and stuff.
+                    string oldBinFile = fpath + selectedBinNameFull;
+                    FileInfo oldFileCheck = new FileInfo(oldBinFile);
+
+                    FileStream oldBinStream = File.OpenRead(oldBinFile);
+                    BinaryReader oldBinReader = new BinaryReader(oldBinStream);
+
+                    //Read in the Bin File header
+                    byte[] oldBinHeader = new byte[114];
+                    oldBinReader.Read(oldBinHeader, 0, 114);
+
+                    byte numberofoldClipsinBin = (byte)oldBinHeader.GetValue(110);
+                    // With 2 clips the clip block is 2 * 394 = 788 bytes.
+                    int oldClipfilesLength = (int)numberofoldClipsinBin * 394;
+
+                    //Read in the file names:
+                    byte[] binOldClips = new byte[oldClipfilesLength];
+
+                    oldBinReader.Read(binOldClips, 0, oldClipfilesLength);
+                    oldBinReader.Close();
+
+                    //Convert the new string to a byte array:
+                    byte[] userBinNameToSet = new byte[32];
+                    byte[] userNameToSet = binNameASCII.GetBytes(userBinName);
+                    userNameToSet.CopyTo(userBinNameToSet, 0);
+
+                    //Convert the new string to a byte array:
+                    byte[] bin256NameToSet = new byte[32];
+                    byte[] bin256NameNameToSet = binNameASCII.GetBytes(userBinName + ".BIN");
+                    bin256NameNameToSet.CopyTo(bin256NameToSet, 0);
+
+
+
+                    binReader.Close();
+                    binStream.Close();
+
+
+                    //Write the file name
+                    int SetIncrement = 38;
+                    int SetIncrement2 = 0;
+                    while (SetIncrement < 70)
+                    {
+                        oldBinHeader.SetValue(bin256NameToSet[SetIncrement2], SetIncrement);
+                        SetIncrement += 1;
+                        SetIncrement2 += 1;
+                    }
+                    SetIncrement2 = 0;
+
+                    //Write the user name
+                    while (SetIncrement < 102)
+                    {
+                        oldBinHeader.SetValue(userBinNameToSet[SetIncrement2], SetIncrement);
+                        SetIncrement += 1;
+                        SetIncrement2 += 1;
+                    }
+
+                    //Delete the old bin file
+                    File.Delete(oldBinFile);
+                    //Create the stream and write the file.
+                    using (FileStream prj256Stream = File.Create(newNamePath))
+                    {
+                        using (BinaryWriter prj256Writer = new BinaryWriter(prj256Stream))
+                        {
+                            prj256Writer.Write(oldBinHeader);
+                            prj256Writer.Write(binOldClips);
+                            prj256Stream.Close();
+                            prj256Writer.Close();
+                        }
+                    }
+                }
+                else
+                {
+                    MessageBox.Show("CLIPS.BIN is reserved, and cannot be renamed.", "Reserved Bin", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+            else
+            {
+                MessageBox.Show("OUTTAKES.BIN is reserved, and cannot be renamed.", "Reserved Bin", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+    }
+}
