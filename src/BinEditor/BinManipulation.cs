@@ -392,9 +392,8 @@ namespace BinEditor
 
                             //OK, break the loop, and then overwrite the array at this point with the new bin name.
                             writeby = 0;
-                            // The bound is start + 31, so 31 bytes are copied and the last byte of
-                            // the slot keeps its old value.
-                            valLength = thisBinIncrement + (count1 - 1);
+                            // The bound is start + 32, so the whole slot takes the new name.
+                            valLength = thisBinIncrement + count1;
                             while (thisBinIncrement < valLength)
                             {
                                 BinFileNames.SetValue(byteArrayBin[writeby], thisBinIncrement);

@@ -10,7 +10,7 @@ using System.Management;
 using System.Text;
 using System.Xml.Serialization;
 using ShellNotification;
-using LANVATOFileConstructor;
+using NLTFileConstructor;
 using BinEditor;
 using LanvatoDialogs;
 using ClipEditor;
@@ -1261,7 +1261,7 @@ namespace PakTools
 			// renameBinTextBox
 			// 
 			this.renameBinTextBox.Location = new System.Drawing.Point(17, 96);
-			this.renameBinTextBox.MaxLength = 32;
+			this.renameBinTextBox.MaxLength = 28;
 			this.renameBinTextBox.Name = "renameBinTextBox";
 			this.renameBinTextBox.Size = new System.Drawing.Size(200, 20);
 			this.renameBinTextBox.TabIndex = 5;
@@ -1355,7 +1355,7 @@ namespace PakTools
 			// createBinTextBox
 			// 
 			this.createBinTextBox.Location = new System.Drawing.Point(17, 28);
-			this.createBinTextBox.MaxLength = 32;
+			this.createBinTextBox.MaxLength = 28;
 			this.createBinTextBox.Name = "createBinTextBox";
 			this.createBinTextBox.Size = new System.Drawing.Size(200, 20);
 			this.createBinTextBox.TabIndex = 0;
@@ -1522,6 +1522,7 @@ namespace PakTools
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "PakTools";
 			this.Load += new System.EventHandler(this.PakToolsLoadHandler);
+			this.Closing += new System.ComponentModel.CancelEventHandler(this.Form1_Closing);
 			((System.ComponentModel.ISupportInitialize)(this.statusBarPanel)).EndInit();
 			this.diskSelectionGroupBox.ResumeLayout(false);
 			this.binFileGroupBox.ResumeLayout(false);
@@ -1693,6 +1694,8 @@ namespace PakTools
 			} 
 			else 
 			{
+				String strpdn = lanvatoDriveComboBox.Text.Replace("<Unformatted Disk>      Physical Device: ", "");
+				variables.PhysDriveNumber = (char)byte.Parse(strpdn, System.Globalization.NumberStyles.Number);
 				unformattedDriveLabel.Visible = true;
 				unformattedDriveTextBox.Visible = true;
 				wipeButton.Enabled = false;
@@ -2023,7 +2026,7 @@ namespace PakTools
 				ProjectTreeView.Nodes.Clear();
 
 				
-				String prjFilename = "Cutter.PRJ";
+				String prjFilename = "CUTTER.PRJ";
 				String prjXmlLocation = binDirectory.ToString() + prjFilename;
 				String prjSatLocation = "SATDATA.BIN";
 				String satDataDirectory = binDirectory.ToString() + prjSatLocation;
@@ -2055,7 +2058,7 @@ namespace PakTools
 					proxyProgram.prjProgram(DriveLetter, BinLocation, out binNames, out binInformation);
 					tapeReader.tapeProgram(DriveLetter, BinLocation);
 					int binAvailable = 0;
-					string binExtension = "*.bin";
+					string binExtension = "*.BIN";
 					System.IO.FileInfo[] binFiles = binDirectory.GetFiles(binExtension);
 					// Only .bin files on the pack whose names appear in the project's bin list
 					// count towards binAvailable.
@@ -2656,7 +2659,7 @@ namespace PakTools
 		{
 			String drivePath = "BIN\\";
 			System.IO.DirectoryInfo binDirectory = new System.IO.DirectoryInfo(variables.DriveLetter + drivePath);
-			String binExtension = "*.bin";
+			String binExtension = "*.BIN";
 			System.IO.FileInfo[] binFiles = binDirectory.GetFiles(binExtension);
 			int present = 0;
 
@@ -2925,9 +2928,9 @@ namespace PakTools
 									if (drive.DriveType == DriveType.Removable)
 									{
 										// The physical number is appended after a fixed prefix and
-										// parsed back out, so PhysDriveNumber keeps the last
-										// unformatted device found. The text must match the prefix
-										// exactly for the Replace to leave only the number.
+										// parsed back out; selecting the entry parses it the same
+										// way. The text must match the prefix exactly for the
+										// Replace to leave only the number.
 										String itemCount = "<Unformatted Disk>      Physical Device: " + ((int)driveArray[i,1]);
 										lanvatoDriveComboBox.Items.Add(itemCount);
 										String strpdn = itemCount.Replace("<Unformatted Disk>      Physical Device: ", "");

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using System.Security.Cryptography;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using AesLib;

@@ -9,7 +9,7 @@ namespace ProxyBin
         public void prjProgram(string DriveLetter, string bin, out string[] binNameStringArray, out int[] prjArrayInfo)
         {
             DirectoryInfo dInfo = new DirectoryInfo(DriveLetter + bin);
-            string prjFileName = "Cutter" + "." + "PRJ";
+            string prjFileName = "CUTTER" + "." + "PRJ";
             string fullfilePath = dInfo.ToString() + prjFileName;
             FileInfo fInfo = new FileInfo(fullfilePath);
             byte[] binInfoByteArray = new byte[fInfo.Length];
@@ -45,8 +45,8 @@ namespace ProxyBin
             prjArrayInfo[3] = PrjRecord.video_format;
             prjArrayInfo[4] = PrjRecord.number_of_bins;
 
-            // set number of bytes to read, 31 bytes per bin
-            prjBytesToRead = prjArrayInfo[4] * 31;
+            // set number of bytes to read, 32 bytes per bin
+            prjBytesToRead = prjArrayInfo[4] * 32;
 
             // read number of bytes specified above
             prjBinReader.Read(binInfoByteArray, 0, prjBytesToRead);
