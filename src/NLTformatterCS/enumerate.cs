@@ -11,5 +11,18 @@ namespace NLTformatterCS
         {
             InitializeComponent();
         }
+
+        /// <summary>
+        /// Paints as soon as it is shown: the scan it stands over leaves the message loop no time to.
+        /// </summary>
+        protected override void SetVisibleCore(bool value)
+        {
+            base.SetVisibleCore(value);
+            if (value)
+            {
+                Refresh();
+                Application.DoEvents();
+            }
+        }
     }
 }
