@@ -35,10 +35,9 @@ namespace PakTools.Tests
 
         private void Answer()
         {
-            List<Form> open = Application.OpenForms.Cast<Form>().ToList();
             // A dialog shown again (file dialogs keep their form) is answered again.
             seen.RemoveWhere(form => !form.Visible);
-            foreach (Form form in open)
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (!form.Modal || !seen.Add(form))
                     continue;
