@@ -89,8 +89,8 @@ namespace BinEditor
             binReader.Close();
             binStream.Close();
 
-            //Now that we have the select name, lets make sure a bin with this name doesn't already exist!.
-            if (Array.IndexOf(binNameList, userBinName + ".BIN") < 0)
+            //Now that we have the select name, lets make sure a bin with this name doesn't already exist, in any letter case!.
+            if (!binNameList.Contains(userBinName + ".BIN", StringComparer.OrdinalIgnoreCase))
             {
                 // Adding a bin when the count is already 255 wraps the byte back to 0.
                 prjFileHeader.SetValue(howmanyBinsRemain = (byte)(howmanyBinsRemain + 1), 117);
@@ -351,6 +351,8 @@ namespace BinEditor
                     byte[] BinFileNames = new byte[clipsandBinFileNameLength];
                     binReader.Read(BinFileNames, 0, clipsandBinFileNameLength);
                     binReader.Read(clipandBinFileNames, 0, clipsandBinOffset);
+                    binReader.Close();
+                    binStream.Close();
 
                     //Convert the new string to a byte array:
                     ASCIIEncoding binNameASCII = new ASCIIEncoding();
@@ -360,8 +362,16 @@ namespace BinEditor
                     byte[] binName256 = binNameASCII.GetBytes(userBinName + ".BIN");
                     binName256.CopyTo(byteArrayBin, 0);
 
-                    binReader.Close();
-                    binStream.Close();
+                    // A name another bin already has, in any letter case, is refused before any file is changed.
+                    for (int slot = 0; slot < clipsandBinFileNameLength; slot += 32)
+                    {
+                        string slotName = binNameASCII.GetString(BinFileNames, slot, 32).TrimEnd('\0');
+                        if (slotName != selectedBinName && string.Equals(slotName, userBinName + ".BIN", StringComparison.OrdinalIgnoreCase))
+                        {
+                            MessageBox.Show("There is already a .BIN file with this name, please try again.", "File already exists!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
+                    }
                     string valDouble = "";
                     char[] binBlankName = new char[32];
                     int thisBinIncrement = 0;

@@ -57,15 +57,16 @@ namespace PakTools
             {
                 if ((bool)objMo["IPEnabled"] &&
                     objMo["MacAddress"] != null &&
-                    !(list_of_mac_addresses.ToString().Contains(objMo["MacAddress"].ToString())))
+                    number < list_of_mac_addresses.Length &&
+                    Array.IndexOf(list_of_mac_addresses, objMo["MacAddress"].ToString()) < 0)
                 {
                     list_of_mac_addresses[number] = (string)objMo["MacAddress"];
                     number++;
                 }
             }
 
-            // Only the first kept adapter is used.
-            string MACADDR = list_of_mac_addresses[0];
+            // Only the first kept adapter is used; without one the MAC part adds 0.
+            string MACADDR = list_of_mac_addresses[0] ?? "00:00:00:00:00:00";
 
             // Characters 15 and 16 of a colon-separated MAC such as "00:1A:2B:3C:4D:5E" are its
             // last byte, here 0x5E = 94.

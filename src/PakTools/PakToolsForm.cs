@@ -1684,7 +1684,7 @@ namespace PakTools
 				
 				wipeButton.Enabled = true;
 				wipeTextBox.Enabled = true;
-				formatMenuItem.Enabled = false;
+				formatMenuItem.Enabled = true;
 				
 				binDataGrid.Enabled = true;
 				driveLabelButton.Enabled = true;
@@ -1711,6 +1711,7 @@ namespace PakTools
 				diskLabel.Visible = false;
 				// An unformatted disk has no usage chart. This handler paints a blank rectangle
 				// over the chart area instead.
+				Paint -= new PaintEventHandler(notFixedPaint);
 				Paint += new PaintEventHandler(notFixedPaint);
 				FreeSpaceValue.Visible = false;
 				CapacityValue.Visible = false;
@@ -1899,7 +1900,7 @@ namespace PakTools
 				
 								double temp2 = temp1 - temp7;
 								string temp2s = temp2.ToString();
-								UsedSpaceValue.Text = temp2s.Remove(5) + " GB";
+								UsedSpaceValue.Text = temp2s.Remove(5) + " MB";
 							}
 						}
 					} 
@@ -1922,20 +1923,27 @@ namespace PakTools
 					DriveValue.Enabled = true;
 					// Decimal.Divide keeps the fractions from being truncated as long integer
 					// division would. The fractions become pie sweep angles. For example, 1 GB
-					// used of 4 GB gives 0.25 × 360 = 90° used and 270° free.
-					long temp = myDriveInfo.TotalSize - myDriveInfo.TotalFreeSpace;
-					float tempC = (float)(Decimal.Divide(temp, myDriveInfo.TotalSize));
-					float tempD = (float)(Decimal.Divide(myDriveInfo.TotalFreeSpace, myDriveInfo.TotalSize));
-					variables.usedGraph = tempC * 360;
-					variables.freeGraph = tempD * 360;
+					// used of 4 GB gives 0.25 × 360 = 90° used and 270° free. A drive that is not
+					// ready, such as one whose media was removed, has no sizes and an empty chart.
+					if (myDriveInfo.IsReady)
+					{
+						long temp = myDriveInfo.TotalSize - myDriveInfo.TotalFreeSpace;
+						float tempC = (float)(Decimal.Divide(temp, myDriveInfo.TotalSize));
+						float tempD = (float)(Decimal.Divide(myDriveInfo.TotalFreeSpace, myDriveInfo.TotalSize));
+						variables.usedGraph = tempC * 360;
+						variables.freeGraph = tempD * 360;
+					}
+					else
+						variables.usedGraph = variables.freeGraph = 0;
 					// Both the drive info and the chart depend on this handler. drivePaint reads
 					// usedGraph and freeGraph at paint time, so they are set before the Refresh.
+					Paint -= new PaintEventHandler(drivePaint);
 					Paint += new PaintEventHandler(drivePaint);
 					Refresh();
 					if (myDriveInfo.IsReady)
 					{
-						// An unlabelled volume shows its root name, such as "E:\", in the label
-						// box. DriveLabel still stores the empty label.
+						// An unlabelled volume shows an empty label box, so Rename and Format
+						// never take its root name as the label.
 						if (myDriveInfo.VolumeLabel != "")
 						{
 							DriveValue.Text = myDriveInfo.VolumeLabel;
@@ -1943,14 +1951,15 @@ namespace PakTools
 						}
 						else 
 						{
-							DriveValue.Text = myDriveInfo.Name;
+							DriveValue.Text = "";
 							variables.DriveLabel = myDriveInfo.VolumeLabel;
 						}
 					} 
 					else 
 					{
+						// A drive that is not ready has no readable label.
 						DriveValue.Text = myDriveInfo.Name;
-						variables.DriveLabel = myDriveInfo.VolumeLabel;
+						variables.DriveLabel = "";
 					}
 
 					// isFixed is 1 for removable volumes and 0 for fixed ones. afterWipe waits for
@@ -2252,6 +2261,13 @@ namespace PakTools
 			g.DrawString("Used Space:", fon, blackBrush, 250, 249);
 			g.DrawString("Free Space:", fon, blackBrush, 250, 269);
 			g.DrawString("Total Capacity:", fon, blackBrush, 240, 289);
+			blueBrush.Dispose();
+			orangeBrush.Dispose();
+			grayBrush.Dispose();
+			blackBrush.Dispose();
+			blackPen.Dispose();
+			blackThinPen.Dispose();
+			fon.Dispose();
 		}
 
 		/// <summary>
@@ -2262,6 +2278,7 @@ namespace PakTools
 			Graphics g = e.Graphics;
 			SolidBrush blankBrush = new SolidBrush(Color.FromName(KnownColor.Control.ToString()));
 			g.FillRectangle(blankBrush, 10, 135, 360, 225);
+			blankBrush.Dispose();
 		}
 
 		private void menuItem4_Click(object sender, System.EventArgs e)
@@ -2277,7 +2294,7 @@ namespace PakTools
 
 		/// <summary>
 		/// Formatting runs on the UI thread. The form stays unresponsive until formatSATDrive
-		/// returns true.
+		/// returns, and a failed format is reported.
 		/// </summary>
 		private void formatButton_Click(object sender, System.EventArgs e)
 		{
@@ -2314,20 +2331,20 @@ namespace PakTools
 
 
 					char[] DriveLetter = variables.DriveLetter.ToCharArray();
-					// The native format call is repeated until it reports success. A call that
-					// never succeeds keeps this loop running.
-					while (!formatFinished)
-					{
-						statusBar1.Text = "Status: Formatting...";
-						formatFinished = formatSATDrive(DriveLetter[0], true, DriveValue.Text);
-					}
+					// The native format call is made once; a call that fails is reported.
+					statusBar1.Text = "Status: Formatting...";
+					formatFinished = formatSATDrive(DriveLetter[0], true, DriveValue.Text);
 					
-					MessageBox.Show("Finished Formatting SAT Drive.", "Format Complete");
+					if (formatFinished)
+						MessageBox.Show("Finished Formatting SAT Drive.", "Format Complete");
+					else
+						MessageBox.Show("Unable to Format the FieldPak.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					statusBar1.Text = "Status: Ready";
 					lanvatoDriveComboBox.Enabled = true;
 					ProjectTreeView.Visible = false;
 					// The blank painter hides the old chart. DriveCheck then re-reads the freshly
 					// formatted volume.
+					Paint -= new PaintEventHandler(notFixedPaint);
 					Paint += new PaintEventHandler(notFixedPaint);
 					this.Refresh();
 					Thread.Sleep(500);
@@ -2336,25 +2353,30 @@ namespace PakTools
 				} 
 				else if (unformattedDriveTextBox.Text != "")// if the user selected a Non SAT drive to the formatter
 				{
-					while (!formatFinished)
-					{
-						statusBar1.Text = "Status: Formatting...";
-						formatFinished = formatSATDrive(variables.PhysDriveNumber, false, unformattedDriveTextBox.Text);
-					}
+					statusBar1.Text = "Status: Formatting...";
+					formatFinished = formatSATDrive(variables.PhysDriveNumber, false, unformattedDriveTextBox.Text);
 					
-					MessageBox.Show("Finished Formatting SAT Drive.", "Format Complete");
+					if (formatFinished)
+						MessageBox.Show("Finished Formatting SAT Drive.", "Format Complete");
+					else
+						MessageBox.Show("Unable to Format the FieldPak.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					statusBar1.Text = "Status: Ready";
 					lanvatoDriveComboBox.Enabled = true;
 					ProjectTreeView.Visible = false;
+					Paint -= new PaintEventHandler(notFixedPaint);
 					Paint += new PaintEventHandler(notFixedPaint);
 					this.Refresh();
 					Thread.Sleep(500);
-					DriveCheck(variables.DriveLetter);
+					// The device had no drive letter to re-read, so the drive list is scanned
+					// again and the formatted disk waits to be chosen from it.
+					enumerator(2);
+					return;
 				}
 				else
 				{
 					MessageBox.Show("Please enter a Drive Label.", "Error", 
 						MessageBoxButtons.OK, MessageBoxIcon.Error);
+					lanvatoDriveComboBox.Enabled = true;
 				}
 				
 				identifyButton.Enabled = true;
@@ -2396,6 +2418,9 @@ namespace PakTools
 			{
 				case wipeState.Pending:
 					identifyThread = new Thread(new ThreadStart(identifyDiskThread));
+					// A background worker ends with the program, so closing it while identifying
+					// does not leave the process running.
+					identifyThread.IsBackground = true;
 					this.identifyButton.Text = "Stop";
 					// The worker loops while startStopBit is 0, so the bit must be cleared before
 					// Start. Setting it to 1 ends the loop.
@@ -2467,7 +2492,7 @@ namespace PakTools
 					identifyDrive(DriveLetter[0], true, temp);
 					temp+=512;
 				}
-				statusBar1.Text = "Status: Ready";
+				BeginInvoke(new clickDelegate(identifyComplete));
 			} 
 			else 
 			{
@@ -2478,8 +2503,17 @@ namespace PakTools
 					identifyDrive(variables.PhysDriveNumber, false, temp);
 					temp+=512;
 				}
-				statusBar1.Text = "Status: Ready";
+				BeginInvoke(new clickDelegate(identifyComplete));
 			}
+		}
+
+		/// <summary>
+		/// Posted by the identify worker when its loop ends, so the status bar is set on the UI
+		/// thread.
+		/// </summary>
+		private void identifyComplete()
+		{
+			statusBar1.Text = "Status: Ready";
 		}
 
 		private void wipeButton_Click(object sender, System.EventArgs e)
@@ -2862,6 +2896,7 @@ namespace PakTools
 			driveLabelButton.Visible = false;
 			// Controls stay disabled until a drive is chosen again, and the blank painter hides
 			// the previous chart.
+			Paint -= new PaintEventHandler(notFixedPaint);
 			Paint += new PaintEventHandler(notFixedPaint);
 			this.Refresh();
 			Thread.Sleep(500);
@@ -3002,6 +3037,7 @@ namespace PakTools
 					MessageBox.Show("The selected splash screen is not the proper size.", "Error", 
 						MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
+				splashImage.Dispose();
 			}
 			
 		}

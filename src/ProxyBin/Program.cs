@@ -15,82 +15,87 @@ namespace ProxyBin
             byte[] binInfoByteArray = new byte[fInfo.Length];
             FileStream prjStreamFile = File.OpenRead(fullfilePath);
             BinaryReader prjBinReader = new BinaryReader(prjStreamFile);
-            prjArrayInfo = new int[6];
-
-            int prjConstantsBytesToRead = 118;  // 0x76
-            byte[] prjConstantArray = new byte[prjConstantsBytesToRead];
-            int prjBytesToRead;
-            int LocalBinByteArrayOffset = 0;
-
-            prjBinReader.Read(prjConstantArray, 0, prjConstantsBytesToRead);
-
-            // set audio file format
-            PrjRecord.audio_file_format = (Byte)prjConstantArray.GetValue(110);
-
-            // set audio format rate
-            PrjRecord.audio_format_rate = (Byte)prjConstantArray.GetValue(111);
-
-            // set type of media file used
-            PrjRecord.media_file_type = (Byte)prjConstantArray.GetValue(112);
-
-            // set video format used
-            PrjRecord.video_format = (Byte)prjConstantArray.GetValue(113);
-
-            // set number of bins in project - offset 0x75
-            PrjRecord.number_of_bins = (Byte)prjConstantArray.GetValue(117);
-
-            prjArrayInfo[0] = PrjRecord.audio_file_format;
-            prjArrayInfo[1] = PrjRecord.audio_format_rate;
-            prjArrayInfo[2] = PrjRecord.media_file_type;
-            prjArrayInfo[3] = PrjRecord.video_format;
-            prjArrayInfo[4] = PrjRecord.number_of_bins;
-
-            // set number of bytes to read, 32 bytes per bin
-            prjBytesToRead = prjArrayInfo[4] * 32;
-
-            // read number of bytes specified above
-            prjBinReader.Read(binInfoByteArray, 0, prjBytesToRead);
-
-            char[] cA = new char[32];
-            binNameStringArray = new string[prjArrayInfo[4]];
-
-            int loop = 0;
-            int binsRemaining = prjArrayInfo[4];
-
-            // process the bin names
-            while (binsRemaining > 0)
+            try
             {
-                int j = 0;
+                prjArrayInfo = new int[6];
 
-                // loop through 32 characters to get each bin name
-                for (; j < 32; j++)
+                int prjConstantsBytesToRead = 118;  // 0x76
+                byte[] prjConstantArray = new byte[prjConstantsBytesToRead];
+                int prjBytesToRead;
+                int LocalBinByteArrayOffset = 0;
+
+                prjBinReader.Read(prjConstantArray, 0, prjConstantsBytesToRead);
+
+                // set audio file format
+                PrjRecord.audio_file_format = (Byte)prjConstantArray.GetValue(110);
+
+                // set audio format rate
+                PrjRecord.audio_format_rate = (Byte)prjConstantArray.GetValue(111);
+
+                // set type of media file used
+                PrjRecord.media_file_type = (Byte)prjConstantArray.GetValue(112);
+
+                // set video format used
+                PrjRecord.video_format = (Byte)prjConstantArray.GetValue(113);
+
+                // set number of bins in project - offset 0x75
+                PrjRecord.number_of_bins = (Byte)prjConstantArray.GetValue(117);
+
+                prjArrayInfo[0] = PrjRecord.audio_file_format;
+                prjArrayInfo[1] = PrjRecord.audio_format_rate;
+                prjArrayInfo[2] = PrjRecord.media_file_type;
+                prjArrayInfo[3] = PrjRecord.video_format;
+                prjArrayInfo[4] = PrjRecord.number_of_bins;
+
+                // set number of bytes to read, 32 bytes per bin
+                prjBytesToRead = prjArrayInfo[4] * 32;
+
+                // read number of bytes specified above
+                prjBinReader.Read(binInfoByteArray, 0, prjBytesToRead);
+
+                char[] cA = new char[32];
+                binNameStringArray = new string[prjArrayInfo[4]];
+
+                int loop = 0;
+                int binsRemaining = prjArrayInfo[4];
+
+                // process the bin names
+                while (binsRemaining > 0)
                 {
-                    // set a bin name spot in the buffer by adding current offset position
-                    PrjRecord.bin_name = binInfoByteArray.GetValue(LocalBinByteArrayOffset + j).ToString();
+                    int j = 0;
 
-                    // create binary char array to string..
-                    cA[j] = (char)byte.Parse(PrjRecord.bin_name, System.Globalization.NumberStyles.Number);
+                    // loop through 32 characters to get each bin name
+                    for (; j < 32; j++)
+                    {
+                        // set a bin name spot in the buffer by adding current offset position
+                        PrjRecord.bin_name = binInfoByteArray.GetValue(LocalBinByteArrayOffset + j).ToString();
+
+                        // create binary char array to string..
+                        cA[j] = (char)byte.Parse(PrjRecord.bin_name, System.Globalization.NumberStyles.Number);
+                    }
+
+                    // construct string
+                    string s = new string(cA);
+
+                    // truncate off remaining values
+                    char[] deli  = new char[1];
+                    // strip end characters
+                    binNameStringArray[loop] = s.TrimEnd(deli);
+
+                    loop++;
+
+                    // decrement here to drive loop
+                    binsRemaining -= 1;
+
+                    // set the new bin name position
+                    LocalBinByteArrayOffset += j;
                 }
-
-                // construct string
-                string s = new string(cA);
-
-                // truncate off remaining values
-                char[] deli  = new char[1];
-                // strip end characters
-                binNameStringArray[loop] = s.TrimEnd(deli);
-
-                loop++;
-
-                // decrement here to drive loop
-                binsRemaining -= 1;
-
-                // set the new bin name position
-                LocalBinByteArrayOffset += j;
             }
-
-            prjBinReader.Close();
-            prjStreamFile.Close();
+            finally
+            {
+                prjBinReader.Close();
+                prjStreamFile.Close();
+            }
         }
 
 

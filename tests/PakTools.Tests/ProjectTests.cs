@@ -159,6 +159,19 @@ namespace PakTools.Tests
                 Assert.Equal(new[] { "CLIPS.BIN", "OUTTAKES.BIN", "TAKES.BIN" }, ProjectBins(pack));
                 Assert.Empty(dialogs.Messages);
 
+                // Another bin's name, in any letter case, is refused and that bin keeps its clips.
+                WriteClips(pack + "BIN/CLIPS.BIN", "Interview");
+                renameBin.SelectedItem = "TAKES.BIN";
+                renameName.Text = "CLIPS";
+                Ui.Get<Button>(form, "renameBinButton").PerformClick();
+                new BinManipulation().createUserBin(pack, "Outtakes");
+                string exists = "There is already a .BIN file with this name, please try again.";
+                Assert.Equal(new[] { exists, exists }, dialogs.Messages);
+                Assert.Equal(new[] { "CLIPS.BIN", "OUTTAKES.BIN", "TAKES.BIN" }, ProjectBins(pack));
+                Assert.Contains("1 Clips -- CLIPS.BIN", Tree(form));
+                Assert.Contains("2 Clips -- TAKES.BIN", Tree(form));
+                dialogs.Messages.Clear();
+
                 removeBin.SelectedItem = "TAKES.BIN";
                 Ui.Get<Button>(form, "removeBinButton").PerformClick();
                 Assert.Equal(new[] { "CLIPS.BIN", "OUTTAKES.BIN" }, ProjectBins(pack));
