@@ -23,9 +23,8 @@ namespace BinEditor
             DirectoryInfo binDirectory = new DirectoryInfo(DriveLetter + @"\BIN\");
 
             //Get the .PRJ:
-            string PrjFileName1 = "CUTTER.PRJ";
-            string fpath = binDirectory.ToString() + PrjFileName1;
-            FileInfo prjInfo1 = new FileInfo(fpath);
+            string prjFileName = "CUTTER.PRJ";
+            string fpath = binDirectory.ToString() + prjFileName;
 
             //Go get the original PRJ file
             FileStream binStream = File.OpenRead(fpath);
@@ -37,27 +36,26 @@ namespace BinEditor
             binReader.Read(prjFileHeader, 0, 118);
 
             //Find out how many file names are present still.
-            byte howmanyBinsRemain = (byte)prjFileHeader.GetValue(117);
-            byte howMuchClipsRemain = (byte)prjFileHeader.GetValue(115);
+            byte howmanyBinsRemain = prjFileHeader[117];
+            byte howMuchClipsRemain = prjFileHeader[115];
             // With 3 clip entries the clip block is 3 * 32 = 96 bytes.
-            int clipsandBinOffset = howMuchClipsRemain * 32;
-            int clipsandBinFileNameLength = howmanyBinsRemain * 32;
+            int clipFileNamesLength = howMuchClipsRemain * 32;
+            int binFileNamesLength = howmanyBinsRemain * 32;
 
             //Read in the file names:
-            byte[] clipandBinFileNames = new byte[clipsandBinOffset];
-            byte[] BinFileNames = new byte[clipsandBinFileNameLength];
+            byte[] clipFileNames = new byte[clipFileNamesLength];
+            byte[] BinFileNames = new byte[binFileNamesLength];
             // The bin name slots come straight after the header, before the clip slots, so they
             // must be read in this order.
-            binReader.Read(BinFileNames, 0, clipsandBinFileNameLength);
-            binReader.Read(clipandBinFileNames, 0, clipsandBinOffset);
+            binReader.Read(BinFileNames, 0, binFileNamesLength);
+            binReader.Read(clipFileNames, 0, clipFileNamesLength);
 
             //Make a list of all of the names of the bins.
-            int howmanyBinstoRead = (int)howmanyBinsRemain;
+            int howmanyBinstoRead = howmanyBinsRemain;
             int thisBinIncrement = 0;
-            string valDouble;
             char[] binName = new char[32];
             int numberofbinsread = 0;
-            string[] binNameList = new string[(int)howmanyBinsRemain];
+            string[] binNameList = new string[howmanyBinsRemain];
 
 
             while (howmanyBinstoRead > 0)
@@ -67,8 +65,7 @@ namespace BinEditor
                 // below.
                 for (count1 = 0; count1 < 32; count1++)
                 {
-                    valDouble = BinFileNames.GetValue(thisBinIncrement + count1).ToString();
-                    binName[count1] = (char)byte.Parse(valDouble, System.Globalization.NumberStyles.Number);
+                    binName[count1] = (char)BinFileNames[thisBinIncrement + count1];
                 }
 
                 string convertedBinName = new string(binName);
@@ -100,8 +97,8 @@ namespace BinEditor
                 // A name longer than 32 bytes including ".BIN" makes CopyTo throw, after the count
                 // has already been raised in the header.
                 byte[] byteArrayBin = new byte[32];
-                byte[] binName256 = binNameASCII.GetBytes(userBinName + ".BIN");
-                binName256.CopyTo(byteArrayBin, 0);
+                byte[] binNameBytes = binNameASCII.GetBytes(userBinName + ".BIN");
+                binNameBytes.CopyTo(byteArrayBin, 0);
 
                 //Delete the prj file
                 File.Delete(fpath);
@@ -113,7 +110,7 @@ namespace BinEditor
                 prjWriter.Write(prjFileHeader);
                 prjWriter.Write(BinFileNames);
                 prjWriter.Write(byteArrayBin);
-                prjWriter.Write(clipandBinFileNames);
+                prjWriter.Write(clipFileNames);
                 prjStream.Close();
                 prjWriter.Close();
 
@@ -125,21 +122,21 @@ namespace BinEditor
 
 
                 FileStream createStreamout = File.Create(Createpath);
-                BinaryWriter createReader = new BinaryWriter(createStreamout);
+                BinaryWriter createWriter = new BinaryWriter(createStreamout);
 
                 //Write all the bits of the .BIN file here
 
                 //File magic number.
-                createReader.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.MagicNumber));
+                createWriter.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.MagicNumber));
 
                 //Header Size in bytes
-                createReader.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.sizeOfHeader));
+                createWriter.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.sizeOfHeader));
 
                 //Version of .BIN File
-                createReader.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.versionNumber));
+                createWriter.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.versionNumber));
 
                 //File Name of the associated PRJ
-                createReader.Write(NLTFileConstructor.PRJOptions.BINFile.prjFileName);
+                createWriter.Write(NLTFileConstructor.PRJOptions.BINFile.prjFileName);
 
                 //Bin Name
                 char[] thisFileName = new char[32];
@@ -147,27 +144,27 @@ namespace BinEditor
                 // UTF-8, so ASCII names give 32 bytes.
                 NLTFileConstructor.PRJOptions.BINFile.thisFileName = (userBinName + ".BIN").ToCharArray();
                 NLTFileConstructor.PRJOptions.BINFile.thisFileName.CopyTo(thisFileName, 0);
-                createReader.Write(thisFileName);
+                createWriter.Write(thisFileName);
 
                 //User Name
                 char[] userName = new char[32];
                 NLTFileConstructor.PRJOptions.BINFile.userName = (userBinName).ToCharArray();
                 NLTFileConstructor.PRJOptions.BINFile.userName.CopyTo(userName, 0);
-                createReader.Write(userName);
+                createWriter.Write(userName);
 
                 //Bin Active
-                createReader.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.isBinActive));
+                createWriter.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.isBinActive));
 
                 //Clip Sort Method
-                createReader.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.clipSortMethod));
+                createWriter.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.clipSortMethod));
 
                 //Number of entries
-                createReader.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.numberOfClips));
+                createWriter.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.numberOfClips));
 
 
 
                 //Close the .BIN file.
-                createReader.Close();
+                createWriter.Close();
                 createStreamout.Close();
             }
             else
@@ -192,11 +189,10 @@ namespace BinEditor
                     DirectoryInfo binDirectory = new DirectoryInfo(DriveLetter + @"\BIN\");
 
                     //Get the .PRJ:
-                    string PrjFileName1 = "CUTTER.PRJ";
-                    string fpath = binDirectory.ToString() + PrjFileName1;
+                    string prjFileName = "CUTTER.PRJ";
+                    string fpath = binDirectory.ToString() + prjFileName;
                     // The bin file lives beside CUTTER.PRJ and is named exactly as its slot.
                     string fOpath = binDirectory.ToString() + selectedBinName;
-                    FileInfo prjInfo1 = new FileInfo(fpath);
 
 
 
@@ -208,21 +204,20 @@ namespace BinEditor
                     binReader.Read(prjFileHeader, 0, 118);
 
                     //Find out how many file names are present still.
-                    byte howmanyBinsRemain = (byte)prjFileHeader.GetValue(117);
-                    byte howMuchClipsRemain = (byte)prjFileHeader.GetValue(115);
-                    int clipsandBinOffset = howMuchClipsRemain * 32;
-                    int clipsandBinFileNameLength = howmanyBinsRemain * 32;
+                    byte howmanyBinsRemain = prjFileHeader[117];
+                    byte howMuchClipsRemain = prjFileHeader[115];
+                    int clipFileNamesLength = howMuchClipsRemain * 32;
+                    int binFileNamesLength = howmanyBinsRemain * 32;
 
                     //Read in the file names:
-                    byte[] clipandBinFileNames = new byte[clipsandBinOffset];
-                    byte[] BinFileNames = new byte[clipsandBinFileNameLength];
-                    binReader.Read(BinFileNames, 0, clipsandBinFileNameLength);
-                    binReader.Read(clipandBinFileNames, 0, clipsandBinOffset);
+                    byte[] clipFileNames = new byte[clipFileNamesLength];
+                    byte[] BinFileNames = new byte[binFileNamesLength];
+                    binReader.Read(BinFileNames, 0, binFileNamesLength);
+                    binReader.Read(clipFileNames, 0, clipFileNamesLength);
 
                     binReader.Close();
                     binStream.Close();
 
-                    string valDouble = "";
                     char[] binBlankName = new char[32];
                     // Sized for one fewer bin, so this assumes the selected name is present
                     // exactly once.
@@ -237,11 +232,10 @@ namespace BinEditor
                         int count1;
                         for (count1 = 0; count1 < 32; count1++)
                         {
-                            valDouble = BinFileNames.GetValue(thisBinIncrement2 + count1).ToString();
-                            binBlankName[count1] = (char)byte.Parse(valDouble, System.Globalization.NumberStyles.Number);
+                            binBlankName[count1] = (char)BinFileNames[thisBinIncrement2 + count1];
                         }
 
-                        //Convert the bten number to a string.
+                        //Convert the name characters to a string.
                         string convertedBinName = new string(binBlankName);
 
                         //See if the Selected Bin is the same as any of the Bins that are being read.
@@ -267,11 +261,11 @@ namespace BinEditor
                     ////BinFiles New Array
                     byte[] NewBinFileNames = new byte[32 * NumberBinRemains];
                     int writeby = 0;
-                    ASCIIEncoding NanoASCII = new ASCIIEncoding();
-                    foreach (string BinniNanos in binNamesList)
+                    ASCIIEncoding binNameASCII = new ASCIIEncoding();
+                    foreach (string keptBinName in binNamesList)
                     {
-                        byte[] NanoNano = NanoASCII.GetBytes(BinniNanos);
-                        NanoNano.CopyTo(NewBinFileNames, writeby);
+                        byte[] keptBinNameBytes = binNameASCII.GetBytes(keptBinName);
+                        keptBinNameBytes.CopyTo(NewBinFileNames, writeby);
                         writeby = writeby + 32;
                     }
 
@@ -288,7 +282,7 @@ namespace BinEditor
                         {
                             prjWriter.Write(prjFileHeader);
                             prjWriter.Write(NewBinFileNames);
-                            prjWriter.Write(clipandBinFileNames);
+                            prjWriter.Write(clipFileNames);
                             prjStream.Close();
                             prjWriter.Close();
                             /////Delete the User Bin!////////:
@@ -325,32 +319,30 @@ namespace BinEditor
                     DirectoryInfo binDirectory = new DirectoryInfo(DriveLetter + @"\BIN\");
 
                     //Get the .PRJ:
-                    string PrjFileName1 = "CUTTER.PRJ";
+                    string prjFileName = "CUTTER.PRJ";
                     string fpath = binDirectory.ToString();
-                    string binFilename = fpath + PrjFileName1;
-                    string binFileOldName = fpath + selectedBinName;
-                    FileInfo prjInfo1 = new FileInfo(binFilename);
+                    string prjFilePath = fpath + prjFileName;
 
 
 
                     //Go get the original PRJ file
-                    FileStream binStream = File.OpenRead(binFilename);
+                    FileStream binStream = File.OpenRead(prjFilePath);
                     BinaryReader binReader = new BinaryReader(binStream);
 
                     byte[] prjFileHeader = new byte[118];
                     binReader.Read(prjFileHeader, 0, 118);
 
                     //Find out how many file names are present still.
-                    byte howmanyBinsRemain = (byte)prjFileHeader.GetValue(117);
-                    byte howMuchClipsRemain = (byte)prjFileHeader.GetValue(115);
-                    int clipsandBinOffset = howMuchClipsRemain * 32;
-                    int clipsandBinFileNameLength = howmanyBinsRemain * 32;
+                    byte howmanyBinsRemain = prjFileHeader[117];
+                    byte howMuchClipsRemain = prjFileHeader[115];
+                    int clipFileNamesLength = howMuchClipsRemain * 32;
+                    int binFileNamesLength = howmanyBinsRemain * 32;
 
                     //Read in the file names:
-                    byte[] clipandBinFileNames = new byte[clipsandBinOffset];
-                    byte[] BinFileNames = new byte[clipsandBinFileNameLength];
-                    binReader.Read(BinFileNames, 0, clipsandBinFileNameLength);
-                    binReader.Read(clipandBinFileNames, 0, clipsandBinOffset);
+                    byte[] clipFileNames = new byte[clipFileNamesLength];
+                    byte[] BinFileNames = new byte[binFileNamesLength];
+                    binReader.Read(BinFileNames, 0, binFileNamesLength);
+                    binReader.Read(clipFileNames, 0, clipFileNamesLength);
                     binReader.Close();
                     binStream.Close();
 
@@ -359,11 +351,11 @@ namespace BinEditor
                     // The new name plus ".BIN" must fit in 32 bytes or CopyTo throws before any
                     // file is changed.
                     byte[] byteArrayBin = new byte[32];
-                    byte[] binName256 = binNameASCII.GetBytes(userBinName + ".BIN");
-                    binName256.CopyTo(byteArrayBin, 0);
+                    byte[] binNameBytes = binNameASCII.GetBytes(userBinName + ".BIN");
+                    binNameBytes.CopyTo(byteArrayBin, 0);
 
                     // A name another bin already has, in any letter case, is refused before any file is changed.
-                    for (int slot = 0; slot < clipsandBinFileNameLength; slot += 32)
+                    for (int slot = 0; slot < binFileNamesLength; slot += 32)
                     {
                         string slotName = binNameASCII.GetString(BinFileNames, slot, 32).TrimEnd('\0');
                         if (slotName != selectedBinName && string.Equals(slotName, userBinName + ".BIN", StringComparison.OrdinalIgnoreCase))
@@ -372,7 +364,6 @@ namespace BinEditor
                             return;
                         }
                     }
-                    string valDouble = "";
                     char[] binBlankName = new char[32];
                     int thisBinIncrement = 0;
                     int writeby;
@@ -384,11 +375,10 @@ namespace BinEditor
                         int count1;
                         for (count1 = 0; count1 < 32; count1++)
                         {
-                            valDouble = BinFileNames.GetValue(thisBinIncrement + count1).ToString();
-                            binBlankName[count1] = (char)byte.Parse(valDouble, System.Globalization.NumberStyles.Number);
+                            binBlankName[count1] = (char)BinFileNames[thisBinIncrement + count1];
                         }
 
-                        //Convert the bten number to a string.
+                        //Convert the name characters to a string.
                         string convertedBinName = new string(binBlankName);
 
                         //See if the Selected Bin is the same as any of the Bins that are being read.
@@ -423,40 +413,37 @@ namespace BinEditor
                     }
 
                     //Delete the prj file
-                    File.Delete(binFilename);
+                    File.Delete(prjFilePath);
                     //Create the stream and write the file.
-                    using (FileStream prjStream = File.Create(binFilename))
+                    using (FileStream prjStream = File.Create(prjFilePath))
                     {
                         using (BinaryWriter prjWriter = new BinaryWriter(prjStream))
                         {
                             prjWriter.Write(prjFileHeader);
                             prjWriter.Write(BinFileNames);
-                            prjWriter.Write(clipandBinFileNames);
+                            prjWriter.Write(clipFileNames);
                             prjStream.Close();
                             prjWriter.Close();
                         }
                     }
 
                     ///Now Rename the previous user .BIN.
-                    string selectedBinNameFull = selectedBinName;
 
-                    string newName = userBinName;
-                    string newNamePath = fpath + newName + ".BIN";
+                    string newNamePath = fpath + userBinName + ".BIN";
 
                     //Get the Old Bin name and stuff.
-                    string oldBinFile = fpath + selectedBinNameFull;
-                    FileInfo oldFileCheck = new FileInfo(oldBinFile);
+                    string oldBinFile = fpath + selectedBinName;
 
                     FileStream oldBinStream = File.OpenRead(oldBinFile);
                     BinaryReader oldBinReader = new BinaryReader(oldBinStream);
 
                     //Read in the Bin File header
-                    byte[] oldBinHeader = new byte[114];
-                    oldBinReader.Read(oldBinHeader, 0, 114);
+                    byte[] oldBinHeader = new byte[NLTFileConstructor.PRJOptions.BINFile.sizeOfHeader];
+                    oldBinReader.Read(oldBinHeader, 0, NLTFileConstructor.PRJOptions.BINFile.sizeOfHeader);
 
-                    byte numberofoldClipsinBin = (byte)oldBinHeader.GetValue(110);
+                    byte numberofoldClipsinBin = oldBinHeader[110];
                     // With 2 clips the clip block is 2 * 394 = 788 bytes.
-                    int oldClipfilesLength = (int)numberofoldClipsinBin * 394;
+                    int oldClipfilesLength = numberofoldClipsinBin * 394;
 
                     //Read in the file names:
                     byte[] binOldClips = new byte[oldClipfilesLength];
@@ -470,9 +457,9 @@ namespace BinEditor
                     userNameToSet.CopyTo(userBinNameToSet, 0);
 
                     //Convert the new string to a byte array:
-                    byte[] bin256NameToSet = new byte[32];
-                    byte[] bin256NameNameToSet = binNameASCII.GetBytes(userBinName + ".BIN");
-                    bin256NameNameToSet.CopyTo(bin256NameToSet, 0);
+                    byte[] binFileNameToSet = new byte[32];
+                    byte[] binFileNameBytes = binNameASCII.GetBytes(userBinName + ".BIN");
+                    binFileNameBytes.CopyTo(binFileNameToSet, 0);
 
 
 
@@ -485,7 +472,7 @@ namespace BinEditor
                     int SetIncrement2 = 0;
                     while (SetIncrement < 70)
                     {
-                        oldBinHeader.SetValue(bin256NameToSet[SetIncrement2], SetIncrement);
+                        oldBinHeader.SetValue(binFileNameToSet[SetIncrement2], SetIncrement);
                         SetIncrement += 1;
                         SetIncrement2 += 1;
                     }
@@ -502,14 +489,14 @@ namespace BinEditor
                     //Delete the old bin file
                     File.Delete(oldBinFile);
                     //Create the stream and write the file.
-                    using (FileStream prj256Stream = File.Create(newNamePath))
+                    using (FileStream newBinStream = File.Create(newNamePath))
                     {
-                        using (BinaryWriter prj256Writer = new BinaryWriter(prj256Stream))
+                        using (BinaryWriter newBinWriter = new BinaryWriter(newBinStream))
                         {
-                            prj256Writer.Write(oldBinHeader);
-                            prj256Writer.Write(binOldClips);
-                            prj256Stream.Close();
-                            prj256Writer.Close();
+                            newBinWriter.Write(oldBinHeader);
+                            newBinWriter.Write(binOldClips);
+                            newBinStream.Close();
+                            newBinWriter.Close();
                         }
                     }
                 }
