@@ -9,7 +9,7 @@ namespace ProxyBin
         public void prjProgram(string DriveLetter, string bin, out string[] binNameStringArray, out int[] prjArrayInfo)
         {
             DirectoryInfo dInfo = new DirectoryInfo(DriveLetter + bin);
-            string prjFileName = "CUTTER" + "." + "PRJ";
+            string prjFileName = "CUTTER.PRJ";
             string fullfilePath = dInfo.ToString() + prjFileName;
             FileInfo fInfo = new FileInfo(fullfilePath);
             byte[] binInfoByteArray = new byte[fInfo.Length];
@@ -27,19 +27,19 @@ namespace ProxyBin
                 prjBinReader.Read(prjConstantArray, 0, prjConstantsBytesToRead);
 
                 // set audio file format
-                PrjRecord.audio_file_format = (Byte)prjConstantArray.GetValue(110);
+                PrjRecord.audio_file_format = prjConstantArray[110];
 
                 // set audio format rate
-                PrjRecord.audio_format_rate = (Byte)prjConstantArray.GetValue(111);
+                PrjRecord.audio_format_rate = prjConstantArray[111];
 
                 // set type of media file used
-                PrjRecord.media_file_type = (Byte)prjConstantArray.GetValue(112);
+                PrjRecord.media_file_type = prjConstantArray[112];
 
                 // set video format used
-                PrjRecord.video_format = (Byte)prjConstantArray.GetValue(113);
+                PrjRecord.video_format = prjConstantArray[113];
 
                 // set number of bins in project - offset 0x75
-                PrjRecord.number_of_bins = (Byte)prjConstantArray.GetValue(117);
+                PrjRecord.number_of_bins = prjConstantArray[117];
 
                 prjArrayInfo[0] = PrjRecord.audio_file_format;
                 prjArrayInfo[1] = PrjRecord.audio_format_rate;
@@ -53,7 +53,7 @@ namespace ProxyBin
                 // read number of bytes specified above
                 prjBinReader.Read(binInfoByteArray, 0, prjBytesToRead);
 
-                char[] cA = new char[32];
+                char[] binNameChars = new char[32];
                 binNameStringArray = new string[prjArrayInfo[4]];
 
                 int loop = 0;
@@ -71,16 +71,16 @@ namespace ProxyBin
                         PrjRecord.bin_name = binInfoByteArray.GetValue(LocalBinByteArrayOffset + j).ToString();
 
                         // create binary char array to string..
-                        cA[j] = (char)byte.Parse(PrjRecord.bin_name, System.Globalization.NumberStyles.Number);
+                        binNameChars[j] = (char)byte.Parse(PrjRecord.bin_name, System.Globalization.NumberStyles.Number);
                     }
 
                     // construct string
-                    string s = new string(cA);
+                    string binName = new string(binNameChars);
 
                     // truncate off remaining values
-                    char[] deli  = new char[1];
+                    char[] padding = new char[1];
                     // strip end characters
-                    binNameStringArray[loop] = s.TrimEnd(deli);
+                    binNameStringArray[loop] = binName.TrimEnd(padding);
 
                     loop++;
 
