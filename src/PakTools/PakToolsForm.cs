@@ -437,7 +437,7 @@ namespace PakTools
 			// 
 			this.closeMenuItem.Index = 2;
 			this.closeMenuItem.Text = "Close";
-			this.closeMenuItem.Click += new System.EventHandler(this.menuItem3_Click);
+			this.closeMenuItem.Click += new System.EventHandler(this.closeMenuItem_Click);
 			// 
 			// toolsHeaderMenuItem
 			// 
@@ -488,7 +488,7 @@ namespace PakTools
 			// 
 			this.aboutMenuItem.Index = 0;
 			this.aboutMenuItem.Text = "About";
-			this.aboutMenuItem.Click += new System.EventHandler(this.menuItem4_Click);
+			this.aboutMenuItem.Click += new System.EventHandler(this.aboutMenuItem_Click);
 			// 
 			// helpMenuItem
 			// 
@@ -1522,7 +1522,7 @@ namespace PakTools
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "PakTools";
 			this.Load += new System.EventHandler(this.PakToolsLoadHandler);
-			this.Closing += new System.ComponentModel.CancelEventHandler(this.Form1_Closing);
+			this.Closing += new System.ComponentModel.CancelEventHandler(this.PakToolsForm_Closing);
 			((System.ComponentModel.ISupportInitialize)(this.statusBarPanel)).EndInit();
 			this.diskSelectionGroupBox.ResumeLayout(false);
 			this.binFileGroupBox.ResumeLayout(false);
@@ -1581,8 +1581,7 @@ namespace PakTools
 			// swallowed.
 			if (msg.Msg==256 || msg.Msg==260) 
 			{
-				Keys pressedKey = keyData;
-				switch (pressedKey)
+				switch (keyData)
 				{
 					// Ctrl-S runs a scan with the progress window shown (mode 2), the same as the
 					// Scan button.
@@ -1694,8 +1693,8 @@ namespace PakTools
 			} 
 			else 
 			{
-				String strpdn = lanvatoDriveComboBox.Text.Replace("<Unformatted Disk>      Physical Device: ", "");
-				variables.PhysDriveNumber = (char)byte.Parse(strpdn, System.Globalization.NumberStyles.Number);
+				String deviceNumber = lanvatoDriveComboBox.Text.Replace("<Unformatted Disk>      Physical Device: ", "");
+				variables.PhysDriveNumber = (char)byte.Parse(deviceNumber, System.Globalization.NumberStyles.Number);
 				unformattedDriveLabel.Visible = true;
 				unformattedDriveTextBox.Visible = true;
 				wipeButton.Enabled = false;
@@ -1784,38 +1783,33 @@ namespace PakTools
 						// gives "3.725 GB".
 						if (myDrive.TotalSize >= Math.Pow(2, 30))
 						{
-							double temp123 = Math.Round(myDrive.TotalSize/Math.Pow(2, 30), 15);
-							string temp123s = temp123.ToString();
-							CapacityValue.Text = temp123s.Remove(5) + " GB";
+							double capacityGB = Math.Round(myDrive.TotalSize/Math.Pow(2, 30), 15);
+							CapacityValue.Text = capacityGB.ToString().Remove(5) + " GB";
 
 
 							if(myDrive.TotalFreeSpace >= Math.Pow(2, 30))
 							{
-								double temp456 = Math.Round(myDrive.TotalFreeSpace/Math.Pow(2,30), 15);
-								string temp456s = temp456.ToString();
-								FreeSpaceValue.Text = temp456s.Remove(5) + " GB";
+								double freeGB = Math.Round(myDrive.TotalFreeSpace/Math.Pow(2,30), 15);
+								FreeSpaceValue.Text = freeGB.ToString().Remove(5) + " GB";
 
 
 								// Used space is the difference of the two rounded GB figures.
 								// Below 2 GB it is scaled by 1000, not 1024, to read as MB, and
 								// below 2 again to read as KB.
-								double temp = temp123 - temp456;
-								if (temp < Math.Pow(2, 1))
+								double usedGB = capacityGB - freeGB;
+								if (usedGB < Math.Pow(2, 1))
 								{
-									double temp2 = temp * 1000;
-									string temp225 = temp2.ToString();
-									UsedSpaceValue.Text = temp225.Remove(5) + " MB";
-									if (temp2 < Math.Pow(2, 1))
+									double usedMB = usedGB * 1000;
+									UsedSpaceValue.Text = usedMB.ToString().Remove(5) + " MB";
+									if (usedMB < Math.Pow(2, 1))
 									{
-										double temp3 = temp2 * 1000;
-										string tempstr = temp3.ToString();
-										UsedSpaceValue.Text = tempstr.Remove(5) + " KB";
+										double usedKB = usedMB * 1000;
+										UsedSpaceValue.Text = usedKB.ToString().Remove(5) + " KB";
 									}
 								} 
 								else 
 								{
-									string tempstr = temp.ToString();
-									UsedSpaceValue.Text = tempstr.Remove(5) + " GB";
+									UsedSpaceValue.Text = usedGB.ToString().Remove(5) + " GB";
 								}
 
 
@@ -1824,25 +1818,21 @@ namespace PakTools
 							{
 								// Free space between 1 MB and 1 GB is taken in GB and multiplied
 								// by 1000. For example, 0.25 GB becomes 250 "MB".
-								double temp56 = (Math.Round(myDrive.TotalFreeSpace/Math.Pow(2,30), 15))*1000;
-								string temp56s = temp56.ToString();
-								FreeSpaceValue.Text = temp56s.Remove(5) + " MB";
+								double freeMB = (Math.Round(myDrive.TotalFreeSpace/Math.Pow(2,30), 15))*1000;
+								FreeSpaceValue.Text = freeMB.ToString().Remove(5) + " MB";
 
 								// Capacity is put on the same ×1000 scale as the free figure so
 								// the two can be subtracted, then brought back to GB.
-								double temp22 = ((temp123*1000) - temp56)/1000;
-								string temp22s = temp22.ToString();
-								UsedSpaceValue.Text = temp22s.Remove(5) + " GB";
+								double usedGB = ((capacityGB*1000) - freeMB)/1000;
+								UsedSpaceValue.Text = usedGB.ToString().Remove(5) + " GB";
 							}
 							else if (myDrive.TotalFreeSpace >= Math.Pow(2, 10))
 							{
-								double temp7 = (Math.Round(myDrive.TotalFreeSpace/Math.Pow(2,20), 15))*1000;
-								string temp7s = temp7.ToString();
-								FreeSpaceValue.Text = temp7s.Remove(5) + " KB";
+								double freeKB = (Math.Round(myDrive.TotalFreeSpace/Math.Pow(2,20), 15))*1000;
+								FreeSpaceValue.Text = freeKB.ToString().Remove(5) + " KB";
 				
-								double temp2 = ((temp123*1000000) - temp7)/1000000;
-								string temp2s = temp2.ToString();
-								UsedSpaceValue.Text = temp2s.Remove(5) + " GB";
+								double usedGB = ((capacityGB*1000000) - freeKB)/1000000;
+								UsedSpaceValue.Text = usedGB.ToString().Remove(5) + " GB";
 							}
 						}
 								
@@ -1850,57 +1840,50 @@ namespace PakTools
 						{
 							// Volumes under 1 GB use MB as the base unit, and the used-space
 							// fallbacks step down to KB and B.
-							double temp1 = Math.Round(myDrive.TotalSize/Math.Pow(2, 20), 15);
-							string temp1s = temp1.ToString();
-							CapacityValue.Text = temp1s.Remove(5) + " MB";
+							double capacityMB = Math.Round(myDrive.TotalSize/Math.Pow(2, 20), 15);
+							CapacityValue.Text = capacityMB.ToString().Remove(5) + " MB";
 
 
 							if(myDrive.TotalFreeSpace >= Math.Pow(2, 20))
 							{
-								double temp6 = Math.Round(myDrive.TotalFreeSpace/Math.Pow(2,20), 15);
-								string temp6s = temp6.ToString();
-								FreeSpaceValue.Text = temp6s.Remove(5) + " MB";
+								double freeMB = Math.Round(myDrive.TotalFreeSpace/Math.Pow(2,20), 15);
+								FreeSpaceValue.Text = freeMB.ToString().Remove(5) + " MB";
 
 
-								double temp = temp1 - temp6;
-								if (temp < Math.Pow(2, 1))
+								double usedMB = capacityMB - freeMB;
+								if (usedMB < Math.Pow(2, 1))
 								{
-									double temp2 = temp * 1000;
-									string temp22s = temp2.ToString();
+									double usedKB = usedMB * 1000;
 
 									// An exactly zero difference is written out as "0 KB" and "0
 									// B" instead of a cut-down number string.
-									if (temp != 0)
-										UsedSpaceValue.Text = temp22s.Remove(5) + " KB";
+									if (usedMB != 0)
+										UsedSpaceValue.Text = usedKB.ToString().Remove(5) + " KB";
 									else
 										UsedSpaceValue.Text = "0 KB";
-									if (temp2 < Math.Pow(2, 1))
+									if (usedKB < Math.Pow(2, 1))
 									{
-										double temp3 = temp2 * 1000;
-										string tempstr = temp3.ToString();
-										if (temp2 != 0)
-											UsedSpaceValue.Text = tempstr.Remove(5) + " B";
+										double usedB = usedKB * 1000;
+										if (usedKB != 0)
+											UsedSpaceValue.Text = usedB.ToString().Remove(5) + " B";
 										else
 											UsedSpaceValue.Text = "0 B";
 									}
 								} 
 								else 
 								{
-									string tempstr = temp.ToString();
-									UsedSpaceValue.Text = tempstr.Remove(5) + " MB";
+									UsedSpaceValue.Text = usedMB.ToString().Remove(5) + " MB";
 								}
 						
 
 							}
 							else
 							{
-								double temp7 = (Math.Round(myDrive.TotalFreeSpace/Math.Pow(2,30), 15))*1000;
-								string temp7s = temp7.ToString();
-								FreeSpaceValue.Text = temp7s.Remove(5) + " MB";
+								double freeMB = (Math.Round(myDrive.TotalFreeSpace/Math.Pow(2,30), 15))*1000;
+								FreeSpaceValue.Text = freeMB.ToString().Remove(5) + " MB";
 				
-								double temp2 = temp1 - temp7;
-								string temp2s = temp2.ToString();
-								UsedSpaceValue.Text = temp2s.Remove(5) + " MB";
+								double usedMB = capacityMB - freeMB;
+								UsedSpaceValue.Text = usedMB.ToString().Remove(5) + " MB";
 							}
 						}
 					} 
@@ -1927,11 +1910,11 @@ namespace PakTools
 					// ready, such as one whose media was removed, has no sizes and an empty chart.
 					if (myDriveInfo.IsReady)
 					{
-						long temp = myDriveInfo.TotalSize - myDriveInfo.TotalFreeSpace;
-						float tempC = (float)(Decimal.Divide(temp, myDriveInfo.TotalSize));
-						float tempD = (float)(Decimal.Divide(myDriveInfo.TotalFreeSpace, myDriveInfo.TotalSize));
-						variables.usedGraph = tempC * 360;
-						variables.freeGraph = tempD * 360;
+						long usedSpace = myDriveInfo.TotalSize - myDriveInfo.TotalFreeSpace;
+						float usedFraction = (float)(Decimal.Divide(usedSpace, myDriveInfo.TotalSize));
+						float freeFraction = (float)(Decimal.Divide(myDriveInfo.TotalFreeSpace, myDriveInfo.TotalSize));
+						variables.usedGraph = usedFraction * 360;
+						variables.freeGraph = freeFraction * 360;
 					}
 					else
 						variables.usedGraph = variables.freeGraph = 0;
@@ -1998,17 +1981,17 @@ namespace PakTools
 					DataGridTextBoxColumn dgtc = new DataGridTextBoxColumn();
 					dgtc.MappingName = dc.ColumnName;
 					dgtc.HeaderText = dc.Caption;
-					if (dc.ColumnName.ToString() == "Bin") 
+					if (dc.ColumnName == "Bin") 
 					{
 						dgtc.HeaderText = "Bin";
 						dgtc.Width = 40;
 					}
-					if (dc.ColumnName.ToString() == "Bin Name") 
+					if (dc.ColumnName == "Bin Name") 
 					{
 						dgtc.HeaderText = "Bin Name";
 						dgtc.Width = 159;
 					}
-					if (dc.ColumnName.ToString() == "Date Modified") 
+					if (dc.ColumnName == "Date Modified") 
 					{
 						if (!binDirectory.Exists)
 						{
@@ -2036,9 +2019,9 @@ namespace PakTools
 
 				
 				String prjFilename = "CUTTER.PRJ";
-				String prjXmlLocation = binDirectory.ToString() + prjFilename;
-				String prjSatLocation = "SATDATA.BIN";
-				String satDataDirectory = binDirectory.ToString() + prjSatLocation;
+				String prjFileLocation = binDirectory.ToString() + prjFilename;
+				String satDataFilename = "SATDATA.BIN";
+				String satDataLocation = binDirectory.ToString() + satDataFilename;
 
 				
 				ProxyBin.Program proxyProgram = new ProxyBin.Program();
@@ -2049,7 +2032,7 @@ namespace PakTools
 				String audioRate = "";
 				// The project view is built only when Cutter.PRJ exists and SATDATA.BIN does not.
 				// Any other combination offers Create Project instead.
-				if (File.Exists(prjXmlLocation) && !File.Exists(satDataDirectory))
+				if (File.Exists(prjFileLocation) && !File.Exists(satDataLocation))
 				{
 					projectDetailsGroupBox.Enabled = true;
 					createPRJbutton.Visible = false;
@@ -2148,13 +2131,12 @@ namespace PakTools
 					AudioRateTextBox.Text = audioRate;
 					NumberBinsTextBox.Text = binInformation[4].ToString();
 
-					int tempbinCount = numberBins;
 					int iteration = 0;
 					
 
 					// The project lists more bins than were found on the pack. The tree and bin
 					// editing stay disabled, and the method returns before filling them.
-					if (tempbinCount > binAvailable)
+					if (numberBins > binAvailable)
 					{
 						MessageBox.Show("Invalid Project File or Missing .BIN files on FieldPak", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 						return;
@@ -2164,15 +2146,15 @@ namespace PakTools
 					renameBinGroupBox.Enabled = true;
 					createBinGroupBox.Enabled = true;
 					
-					while (tempbinCount > 0)
+					while (numberBins > 0)
 					{
 
 						// This call reuses binInformation. After it, index 5 holds the clip count
-						// of this bin, and each row of temp is one clip: column 0 is the clip name
+						// of this bin, and each row of clips is one clip: column 0 is the clip name
 						// and columns 1–4 are its details.
-						string[,] temp = clipProgram.prjProgram(DriveLetter, BinLocation, binNames[iteration], out binInformation);
-						String tempBin = binInformation[5].ToString() + " Clips -- " + binNames[iteration];
-						TreeNode tempTreeNode = ProjectTreeView.Nodes.Add(tempBin);
+						string[,] clips = clipProgram.prjProgram(DriveLetter, BinLocation, binNames[iteration], out binInformation);
+						String binNodeText = binInformation[5].ToString() + " Clips -- " + binNames[iteration];
+						TreeNode binNode = ProjectTreeView.Nodes.Add(binNodeText);
 						// CLIPS.BIN and OUTTAKES.BIN are shown in the tree but are never offered
 						// for rename or removal.
 						if (binNames[iteration] != "CLIPS.BIN" && binNames[iteration] != "OUTTAKES.BIN")
@@ -2181,19 +2163,19 @@ namespace PakTools
 								renameBinComboBox.Items.Add(binNames[iteration]);
 						}
 							
-						tempTreeNode.ImageIndex = 1;
+						binNode.ImageIndex = 1;
 						for(int i = 0; i < binInformation[5]; i++)
 						{
-							TreeNode tempFileNode = tempTreeNode.Nodes.Add(temp[i,0]);
+							TreeNode clipNode = binNode.Nodes.Add(clips[i,0]);
 							for(int j = 1; j < 5; j++)
 							{
-								TreeNode tempInfoNode = tempFileNode.Nodes.Add(temp[i,j]);
-								tempInfoNode.ImageIndex = 3;
+								TreeNode clipInfoNode = clipNode.Nodes.Add(clips[i,j]);
+								clipInfoNode.ImageIndex = 3;
 							}
-							tempFileNode.ImageIndex = 0;
+							clipNode.ImageIndex = 0;
 						}
 						iteration++;
-						tempbinCount--;
+						numberBins--;
 					}
 				} 
 				else 
@@ -2243,31 +2225,31 @@ namespace PakTools
 		{
 			Graphics g = e.Graphics;
 			SolidBrush blueBrush = new SolidBrush(Color.Blue);
-			SolidBrush orangeBrush = new SolidBrush(Color.Magenta);
+			SolidBrush magentaBrush = new SolidBrush(Color.Magenta);
 			SolidBrush grayBrush = new SolidBrush(Color.Gray);
 			SolidBrush blackBrush = new SolidBrush(Color.Black);
 			Pen blackPen = new Pen(Color.Black, 2);
 			Pen blackThinPen = new Pen(Color.Black, 1);
-			Font fon = new Font("Arial", 8.5F);
+			Font legendFont = new Font("Arial", 8.5F);
 			g.FillPie(grayBrush, 250, 140, 95, 95, 180, 360);
 			g.DrawPie(blackPen, 250.0F, 135.0F, 95.0F, 95.0F, 180.0F, -variables.freeGraph);
 			g.DrawPie(blackPen, 250.0F, 135.0F, 95.0F, 95.0F, 180.0F, variables.usedGraph);
 			g.FillPie(blueBrush, 250.0F, 135.0F, 95.0F, 95.0F, 180.0F, variables.usedGraph);
-			g.FillPie(orangeBrush, 250.0F, 135.0F, 95.0F, 95.0F, 180.0F, -variables.freeGraph);
+			g.FillPie(magentaBrush, 250.0F, 135.0F, 95.0F, 95.0F, 180.0F, -variables.freeGraph);
 			g.FillRectangle(blueBrush, 230, 250, 10, 10);
-			g.FillRectangle(orangeBrush, 230, 270, 10, 10);
+			g.FillRectangle(magentaBrush, 230, 270, 10, 10);
 			g.DrawRectangle(blackThinPen, 230, 250, 10, 10);
 			g.DrawRectangle(blackThinPen, 230, 270, 10, 10);
-			g.DrawString("Used Space:", fon, blackBrush, 250, 249);
-			g.DrawString("Free Space:", fon, blackBrush, 250, 269);
-			g.DrawString("Total Capacity:", fon, blackBrush, 240, 289);
+			g.DrawString("Used Space:", legendFont, blackBrush, 250, 249);
+			g.DrawString("Free Space:", legendFont, blackBrush, 250, 269);
+			g.DrawString("Total Capacity:", legendFont, blackBrush, 240, 289);
 			blueBrush.Dispose();
-			orangeBrush.Dispose();
+			magentaBrush.Dispose();
 			grayBrush.Dispose();
 			blackBrush.Dispose();
 			blackPen.Dispose();
 			blackThinPen.Dispose();
-			fon.Dispose();
+			legendFont.Dispose();
 		}
 
 		/// <summary>
@@ -2281,13 +2263,13 @@ namespace PakTools
 			blankBrush.Dispose();
 		}
 
-		private void menuItem4_Click(object sender, System.EventArgs e)
+		private void aboutMenuItem_Click(object sender, System.EventArgs e)
 		{
 			About aboutBox = new About();
 			aboutBox.ShowDialog(this);
 		}
 
-		private void menuItem3_Click(object sender, System.EventArgs e)
+		private void closeMenuItem_Click(object sender, System.EventArgs e)
 		{
 			this.Close();
 		}
@@ -2409,7 +2391,6 @@ namespace PakTools
 										MessageBoxButtons.OK, MessageBoxIcon.None);
 				lanvatoDriveComboBox.Enabled = false;
 			}
-			char[] DriveLetter = variables.DriveLetter.ToCharArray();
 
 			if (result == DialogResult.No || threadState == wipeState.Wiping)
 				threadState = wipeState.Canceled;
@@ -2484,24 +2465,24 @@ namespace PakTools
 				char[] DriveLetter = variables.DriveLetter.ToCharArray();
 				
 				threadState = wipeState.Wiping;
-				UInt64 temp = 0;
+				UInt64 byteOffset = 0;
 				
 				while (variables.startStopBit == 0)
 				{
 					
-					identifyDrive(DriveLetter[0], true, temp);
-					temp+=512;
+					identifyDrive(DriveLetter[0], true, byteOffset);
+					byteOffset+=512;
 				}
 				BeginInvoke(new clickDelegate(identifyComplete));
 			} 
 			else 
 			{
 				threadState = wipeState.Wiping;
-				UInt64 temp = 0;
+				UInt64 byteOffset = 0;
 				while (variables.startStopBit == 0)
 				{
-					identifyDrive(variables.PhysDriveNumber, false, temp);
-					temp+=512;
+					identifyDrive(variables.PhysDriveNumber, false, byteOffset);
+					byteOffset+=512;
 				}
 				BeginInvoke(new clickDelegate(identifyComplete));
 			}
@@ -2530,7 +2511,6 @@ namespace PakTools
 										"on the selected FieldPak?", "Wipe the FieldPak?", 
 										MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 			}
-			char[] DriveLetter = variables.DriveLetter.ToCharArray();
 
 			if (result == DialogResult.No && threadState == wipeState.Wiping)
 				threadState = wipeState.Canceled;
@@ -2613,13 +2593,13 @@ namespace PakTools
 		{
 			char[] DriveLetter = variables.DriveLetter.ToCharArray();
 			float returnValue = 0;
-			UInt64 temp = 0;
+			UInt64 startSector = 0;
 			threadState = wipeState.Wiping;
 			
 			while (returnValue != 100)
 			{
-				returnValue = wipeDisk(DriveLetter[0], true, temp);
-				temp+=128;
+				returnValue = wipeDisk(DriveLetter[0], true, startSector);
+				startSector+=128;
 				// The value is cast to int for the progress bar. For example, 42.7 shows as 42%.
 				showProgressbar((int)returnValue);
 			}
@@ -2679,7 +2659,7 @@ namespace PakTools
 			}
 		}
 		private delegate void showProgressbarDelegate(int percentageCleared);
-		private void Form1_Closing(object sender, CancelEventArgs e)
+		private void PakToolsForm_Closing(object sender, CancelEventArgs e)
 		{
 			// Unregister change notification
 			Notifications.UnregisterChangeNotify();
@@ -2699,7 +2679,7 @@ namespace PakTools
 
 			foreach(System.IO.FileInfo mainFile in binFiles)
 			{
-				if(mainFile.Name == createBinTextBox.Text.ToUpper().ToString() + ".BIN")
+				if(mainFile.Name == createBinTextBox.Text.ToUpper() + ".BIN")
 					present = 1;
             }
 			//if BIN means requirements
@@ -2717,7 +2697,7 @@ namespace PakTools
 				return;
 			}
 			BinManipulation PRJ = new BinManipulation();
-			PRJ.createUserBin(variables.DriveLetter, createBinTextBox.Text.ToUpper().ToString());
+			PRJ.createUserBin(variables.DriveLetter, createBinTextBox.Text.ToUpper());
 			createBinTextBox.Text = "";
 			// Every bin change re-runs DriveCheck, which rebuilds the grid, the tree and both
 			// combo boxes from the pack.
@@ -2759,7 +2739,7 @@ namespace PakTools
 			BinManipulation PRJ = new BinManipulation();
 			
 			PRJ.renameUserBin(variables.DriveLetter, renameBinComboBox.SelectedItem.ToString(), 
-				renameBinTextBox.Text.ToUpper().ToString());
+				renameBinTextBox.Text.ToUpper());
 			renameBinComboBox.Refresh();
 			DriveCheck(variables.DriveLetter);
 		}
@@ -2867,13 +2847,13 @@ namespace PakTools
 		private void enumerator(int mode)
 		{
 			statusBar1.Text = "Status: Enumerating Drives...";
-			enumerate enum1 = new enumerate();
+			enumerate scanWindow = new enumerate();
 
 			if(mode != 3)
 			{
-				enum1.StartPosition = FormStartPosition.CenterScreen;
-				enum1.Show();
-				enum1.Refresh();
+				scanWindow.StartPosition = FormStartPosition.CenterScreen;
+				scanWindow.Show();
+				scanWindow.Refresh();
 			}
 			
 
@@ -2933,26 +2913,25 @@ namespace PakTools
 								if ( drive.IsReady )
 								{
 									size = Math.Round(drive.TotalSize/Math.Pow(2,20), 0);
-									double dongleSize = Math.Round(drive.TotalSize/Math.Pow(2,20), 0);
 									// Only ready volumes over 100 MB are listed. Sizes are in MB,
 									// rounded. For example, 3,815 MB qualifies.
 									if (size > 100)
 									{
-										string temp;
+										string driveItem;
 										if (isLANVATODrive(drive.Name.Remove(1).ToCharArray()[0]))
 										{
-											temp = driveArray[i,0].ToString() + ":\\      " + "SAT FAT32 Formatted FieldPak";
+											driveItem = driveArray[i,0].ToString() + ":\\      " + "SAT FAT32 Formatted FieldPak";
 										} 
 										else 
 										{
-											temp = driveArray[i,0].ToString() + ":\\      " + "Non-SAT FAT32 Formatted Device";
+											driveItem = driveArray[i,0].ToString() + ":\\      " + "Non-SAT FAT32 Formatted Device";
 										}
-										lanvatoDriveComboBox.Items.Add(temp);
+										lanvatoDriveComboBox.Items.Add(driveItem);
 									}
 
 									// Ready removable volumes between 1 and 511 MB are recorded in
 									// dongleArray, in the order found.
-									if (dongleSize > 0 & dongleSize < 512 & drive.DriveType == DriveType.Removable)
+									if (size > 0 & size < 512 & drive.DriveType == DriveType.Removable)
 									{
 										dongleTools.dongleConstants.dongleArray[driveCount] = driveArray[i,0].ToString();
 										driveCount++;
@@ -2966,10 +2945,10 @@ namespace PakTools
 										// parsed back out; selecting the entry parses it the same
 										// way. The text must match the prefix exactly for the
 										// Replace to leave only the number.
-										String itemCount = "<Unformatted Disk>      Physical Device: " + ((int)driveArray[i,1]);
-										lanvatoDriveComboBox.Items.Add(itemCount);
-										String strpdn = itemCount.Replace("<Unformatted Disk>      Physical Device: ", "");
-										variables.PhysDriveNumber = (char)byte.Parse(strpdn, System.Globalization.NumberStyles.Number);
+										String unformattedItem = "<Unformatted Disk>      Physical Device: " + ((int)driveArray[i,1]);
+										lanvatoDriveComboBox.Items.Add(unformattedItem);
+										String deviceNumber = unformattedItem.Replace("<Unformatted Disk>      Physical Device: ", "");
+										variables.PhysDriveNumber = (char)byte.Parse(deviceNumber, System.Globalization.NumberStyles.Number);
 									}
 								}
 							}
@@ -2978,14 +2957,14 @@ namespace PakTools
 					}
 					else
 					{
-						String itemCount = "<Unformatted Disk>      Physical Device: " + ((int)driveArray[i,1]);
-						lanvatoDriveComboBox.Items.Add(itemCount);
-						String strpdn = itemCount.Replace("<Unformatted Disk>      Physical Device: ", "");
-						variables.PhysDriveNumber = (char)byte.Parse(strpdn, System.Globalization.NumberStyles.Number);
+						String unformattedItem = "<Unformatted Disk>      Physical Device: " + ((int)driveArray[i,1]);
+						lanvatoDriveComboBox.Items.Add(unformattedItem);
+						String deviceNumber = unformattedItem.Replace("<Unformatted Disk>      Physical Device: ", "");
+						variables.PhysDriveNumber = (char)byte.Parse(deviceNumber, System.Globalization.NumberStyles.Number);
 					}
 				}
 			}
-			enum1.Close();
+			scanWindow.Close();
 			lanvatoDriveComboBox.Enabled = true;
 			statusBar1.Text = "Status: Ready";
 		}
@@ -3061,8 +3040,7 @@ namespace PakTools
 				// the shell registration, and only the most recent stored notification is handled.
 				case 1025:
 					// Check message source 
-					bool msgctrl = Notifications.NotificationReceipt(m.WParam, m.LParam);
-					if (msgctrl==true)
+					if (Notifications.NotificationReceipt(m.WParam, m.LParam))
 					{
 						driveScanner((NotifyInfos)Notifications.NotificationsReceived[Notifications.NotificationsReceived.Count-1], 0);
 					}
@@ -3087,8 +3065,7 @@ namespace PakTools
 		private void OnDeviceChange(ref System.Windows.Forms.Message msg)
 		{
 			// to capture the windowsMsg type: 
-			int cse = (int)msg.WParam;
-			switch (cse)
+			switch ((int)msg.WParam)
 			{
 				case Win32.DBT_DEVICEARRIVAL:
 					variables.deviceAdd = true;
