@@ -10,7 +10,7 @@ using Xunit;
 namespace PakTools.Tests
 {
     /// <summary>
-    /// The Advanced tab (J13, J14), the help file (J16) and the registration form (J4).
+    /// The Advanced tab, the help file and the registration form.
     /// </summary>
     public class AdvancedTests
     {

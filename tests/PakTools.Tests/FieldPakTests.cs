@@ -10,7 +10,7 @@ using Xunit;
 namespace PakTools.Tests
 {
     /// <summary>
-    /// Scan, select, format and identify FieldPaks (J5 to J8) on the device stand-in.
+    /// Scan, select, format and identify FieldPaks on the device stand-in.
     /// </summary>
     public class FieldPakTests
     {

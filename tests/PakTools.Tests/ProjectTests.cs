@@ -11,7 +11,7 @@ using Xunit;
 namespace PakTools.Tests
 {
     /// <summary>
-    /// Project, bins and clips on a pack (J6 bin grid, J10, J11, J12). A lettered pack can't be
+    /// Project, bins and clips on a pack, and its bin grid. A lettered pack can't be
     /// picked here, so the pack root is a folder, and DriveCheck runs on it as the drive list runs it.
     /// </summary>
     public class ProjectTests

@@ -8,7 +8,7 @@ using Xunit;
 namespace PakTools.Tests
 {
     /// <summary>
-    /// Start, trial and licence (J1, J2, J3), About (J15) and the File menu (J17).
+    /// Start, trial and licence, About and the File menu.
     /// </summary>
     public class TrialTests
     {
