@@ -24,10 +24,10 @@ namespace BinEditor
 
             //Get the .PRJ:
             string prjFileName = "CUTTER.PRJ";
-            string fpath = binDirectory.ToString() + prjFileName;
+            string prjFilePath = binDirectory.ToString() + prjFileName;
 
             //Go get the original PRJ file
-            FileStream binStream = File.OpenRead(fpath);
+            FileStream binStream = File.OpenRead(prjFilePath);
             BinaryReader binReader = new BinaryReader(binStream);
 
             // Byte 117 of the header holds the bin count and byte 115 the clip count, each one
@@ -90,7 +90,7 @@ namespace BinEditor
             if (!binNameList.Contains(userBinName + ".BIN", StringComparer.OrdinalIgnoreCase))
             {
                 // Adding a bin when the count is already 255 wraps the byte back to 0.
-                prjFileHeader.SetValue(howmanyBinsRemain = (byte)(howmanyBinsRemain + 1), 117);
+                prjFileHeader[117] = (byte)(howmanyBinsRemain + 1);
 
                 //Convert the new string to a byte array:
                 ASCIIEncoding binNameASCII = new ASCIIEncoding();
@@ -101,9 +101,9 @@ namespace BinEditor
                 binNameBytes.CopyTo(byteArrayBin, 0);
 
                 //Delete the prj file
-                File.Delete(fpath);
+                File.Delete(prjFilePath);
                 //Create the stream and write the file.
-                FileStream prjStream = File.Create(fpath);
+                FileStream prjStream = File.Create(prjFilePath);
                 BinaryWriter prjWriter = new BinaryWriter(prjStream);
                 // The new slot goes after the existing bin slots and before the clip slots,
                 // keeping the layout the header counts describe.
@@ -115,9 +115,8 @@ namespace BinEditor
                 prjWriter.Close();
 
                 //Now make the .BIN file too!
-                string Binstring = @"\" + userBinName;
                 //Write new bin name to BIN folder
-                string Createpath = binDirectory.ToString() + Binstring + ".BIN";
+                string Createpath = binDirectory.ToString() + @"\" + userBinName + ".BIN";
 
 
 
@@ -190,14 +189,14 @@ namespace BinEditor
 
                     //Get the .PRJ:
                     string prjFileName = "CUTTER.PRJ";
-                    string fpath = binDirectory.ToString() + prjFileName;
+                    string prjFilePath = binDirectory.ToString() + prjFileName;
                     // The bin file lives beside CUTTER.PRJ and is named exactly as its slot.
-                    string fOpath = binDirectory.ToString() + selectedBinName;
+                    string binFilePath = binDirectory.ToString() + selectedBinName;
 
 
 
                     //Go get the original PRJ file
-                    FileStream binStream = File.OpenRead(fpath);
+                    FileStream binStream = File.OpenRead(prjFilePath);
                     BinaryReader binReader = new BinaryReader(binStream);
 
                     byte[] prjFileHeader = new byte[118];
@@ -218,12 +217,12 @@ namespace BinEditor
                     binReader.Close();
                     binStream.Close();
 
-                    char[] binBlankName = new char[32];
+                    char[] binName = new char[32];
                     // Sized for one fewer bin, so this assumes the selected name is present
                     // exactly once.
                     string[] binNamesList = new string[howmanyBinsRemain - 1];
+                    int keptBinIndex = 0;
                     int thisBinIncrement = 0;
-                    int thisBinIncrement2 = 0;
                     byte NumberBinRemains = howmanyBinsRemain;
 
                     //Go search through the files and remove the one selected
@@ -232,11 +231,11 @@ namespace BinEditor
                         int count1;
                         for (count1 = 0; count1 < 32; count1++)
                         {
-                            binBlankName[count1] = (char)BinFileNames[thisBinIncrement2 + count1];
+                            binName[count1] = (char)BinFileNames[thisBinIncrement + count1];
                         }
 
                         //Convert the name characters to a string.
-                        string convertedBinName = new string(binBlankName);
+                        string convertedBinName = new string(binName);
 
                         //See if the Selected Bin is the same as any of the Bins that are being read.
                         string fullBinName = convertedBinName.TrimEnd('\0'); //If we think we found it, then we gotta cut it off correctly.
@@ -244,8 +243,8 @@ namespace BinEditor
                         // Every slot that does not match is kept, in its original order.
                         if (fullBinName != selectedBinName)
                         {
-                            binNamesList[thisBinIncrement] = fullBinName;
-                            thisBinIncrement++;
+                            binNamesList[keptBinIndex] = fullBinName;
+                            keptBinIndex++;
                         }
                         else
                         {
@@ -254,7 +253,7 @@ namespace BinEditor
                             NumberBinRemains--;
                         }
 
-                        thisBinIncrement2 = thisBinIncrement2 + count1;
+                        thisBinIncrement = thisBinIncrement + count1;
                         howmanyBinsRemain--;
                     }
 
@@ -271,12 +270,12 @@ namespace BinEditor
 
 
                     // Written into the header copy before the PRJ is rewritten.
-                    prjFileHeader.SetValue(NumberBinRemains, 117);
+                    prjFileHeader[117] = NumberBinRemains;
 
                     //Delete the prj file
-                    File.Delete(fpath);
+                    File.Delete(prjFilePath);
                     //Create the stream and write the file.
-                    using (FileStream prjStream = File.Create(fpath))
+                    using (FileStream prjStream = File.Create(prjFilePath))
                     {
                         using (BinaryWriter prjWriter = new BinaryWriter(prjStream))
                         {
@@ -286,7 +285,7 @@ namespace BinEditor
                             prjStream.Close();
                             prjWriter.Close();
                             /////Delete the User Bin!////////:
-                            File.Delete(fOpath);
+                            File.Delete(binFilePath);
                         }
                     }
                 }
@@ -320,8 +319,8 @@ namespace BinEditor
 
                     //Get the .PRJ:
                     string prjFileName = "CUTTER.PRJ";
-                    string fpath = binDirectory.ToString();
-                    string prjFilePath = fpath + prjFileName;
+                    string binFolder = binDirectory.ToString();
+                    string prjFilePath = binFolder + prjFileName;
 
 
 
@@ -364,10 +363,10 @@ namespace BinEditor
                             return;
                         }
                     }
-                    char[] binBlankName = new char[32];
+                    char[] binName = new char[32];
                     int thisBinIncrement = 0;
                     int writeby;
-                    int valLength;
+                    int slotEnd;
 
                     //////////////////////////Go Search Through Bin File Names for the one we want to rename
                     while (howmanyBinsRemain > 0)
@@ -375,11 +374,11 @@ namespace BinEditor
                         int count1;
                         for (count1 = 0; count1 < 32; count1++)
                         {
-                            binBlankName[count1] = (char)BinFileNames[thisBinIncrement + count1];
+                            binName[count1] = (char)BinFileNames[thisBinIncrement + count1];
                         }
 
                         //Convert the name characters to a string.
-                        string convertedBinName = new string(binBlankName);
+                        string convertedBinName = new string(binName);
 
                         //See if the Selected Bin is the same as any of the Bins that are being read.
                         string fullBinName = convertedBinName.TrimEnd('\0'); //If we think we found it, then we gotta cut it off correctly.
@@ -393,10 +392,10 @@ namespace BinEditor
                             //OK, break the loop, and then overwrite the array at this point with the new bin name.
                             writeby = 0;
                             // The bound is start + 32, so the whole slot takes the new name.
-                            valLength = thisBinIncrement + count1;
-                            while (thisBinIncrement < valLength)
+                            slotEnd = thisBinIncrement + count1;
+                            while (thisBinIncrement < slotEnd)
                             {
-                                BinFileNames.SetValue(byteArrayBin[writeby], thisBinIncrement);
+                                BinFileNames[thisBinIncrement] = byteArrayBin[writeby];
                                 thisBinIncrement = thisBinIncrement + 1;
                                 writeby = writeby + 1;
                             }
@@ -429,10 +428,10 @@ namespace BinEditor
 
                     ///Now Rename the previous user .BIN.
 
-                    string newNamePath = fpath + userBinName + ".BIN";
+                    string newNamePath = binFolder + userBinName + ".BIN";
 
                     //Get the Old Bin name and stuff.
-                    string oldBinFile = fpath + selectedBinName;
+                    string oldBinFile = binFolder + selectedBinName;
 
                     FileStream oldBinStream = File.OpenRead(oldBinFile);
                     BinaryReader oldBinReader = new BinaryReader(oldBinStream);
@@ -462,28 +461,23 @@ namespace BinEditor
                     binFileNameBytes.CopyTo(binFileNameToSet, 0);
 
 
-
-                    binReader.Close();
-                    binStream.Close();
-
-
                     //Write the file name
-                    int SetIncrement = 38;
-                    int SetIncrement2 = 0;
-                    while (SetIncrement < 70)
+                    int headerOffset = 38;
+                    int nameIndex = 0;
+                    while (headerOffset < 70)
                     {
-                        oldBinHeader.SetValue(binFileNameToSet[SetIncrement2], SetIncrement);
-                        SetIncrement += 1;
-                        SetIncrement2 += 1;
+                        oldBinHeader[headerOffset] = binFileNameToSet[nameIndex];
+                        headerOffset += 1;
+                        nameIndex += 1;
                     }
-                    SetIncrement2 = 0;
+                    nameIndex = 0;
 
                     //Write the user name
-                    while (SetIncrement < 102)
+                    while (headerOffset < 102)
                     {
-                        oldBinHeader.SetValue(userBinNameToSet[SetIncrement2], SetIncrement);
-                        SetIncrement += 1;
-                        SetIncrement2 += 1;
+                        oldBinHeader[headerOffset] = userBinNameToSet[nameIndex];
+                        headerOffset += 1;
+                        nameIndex += 1;
                     }
 
                     //Delete the old bin file
