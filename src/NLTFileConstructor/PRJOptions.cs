@@ -38,9 +38,9 @@ namespace NLTFileConstructor
                 prjFileHeader[114] = (byte)(videoFormatComboBox.SelectedIndex + 14);
             File.WriteAllBytes(binFolder + "CUTTER.PRJ", prjFileHeader);
 
-            BinManipulation PRJ = new BinManipulation();
-            PRJ.createUserBin(PakToolsForm.variables.DriveLetter, "CLIPS");
-            PRJ.createUserBin(PakToolsForm.variables.DriveLetter, "OUTTAKES");
+            BinManipulation binManipulation = new BinManipulation();
+            binManipulation.createUserBin(PakToolsForm.variables.DriveLetter, "CLIPS");
+            binManipulation.createUserBin(PakToolsForm.variables.DriveLetter, "OUTTAKES");
             this.Close();
         }
 

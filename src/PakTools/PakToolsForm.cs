@@ -2417,12 +2417,12 @@ namespace PakTools
 				{
 					if (result != DialogResult.No)
 					{
-						DialogResult result2;
-						result2 = MessageBox.Show("Are you sure you want to stop identifying " +
+						DialogResult stopResult;
+						stopResult = MessageBox.Show("Are you sure you want to stop identifying " +
 							"the FieldPak?", "Stop Identifying the FieldPak?", 
 							MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 						
-						if (result2 == DialogResult.Yes)
+						if (stopResult == DialogResult.Yes)
 						{
 							lanvatoDriveComboBox.Enabled = true;
 							variables.startStopBit = 1;
@@ -2542,11 +2542,11 @@ namespace PakTools
 					{
 						if (result != DialogResult.No)
 						{
-							DialogResult result2;
+							DialogResult abortResult;
 							// Aborting leaves the pack without a recognisable file system, so the
 							// message warns that a format will be needed.
-							result2 = MessageBox.Show("Are you sure you want to Abort the wipe on the selected FieldPak? The fieldpak will be unrecognizable by the operating system and will require a format.", "Abort the wipe on the FieldPak?", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-							if (result2 == DialogResult.Yes && wipeThread != null)
+							abortResult = MessageBox.Show("Are you sure you want to Abort the wipe on the selected FieldPak? The fieldpak will be unrecognizable by the operating system and will require a format.", "Abort the wipe on the FieldPak?", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+							if (abortResult == DialogResult.Yes && wipeThread != null)
 							{
 								this.wipeButton.Text = "Wipe";
 								wipeThread.Abort();
@@ -2671,8 +2671,8 @@ namespace PakTools
 		/// </summary>
 		private void createBinButton_Click(object sender, System.EventArgs e)
 		{
-			String drivePath = "BIN\\";
-			System.IO.DirectoryInfo binDirectory = new System.IO.DirectoryInfo(variables.DriveLetter + drivePath);
+			String BinLocation = "BIN\\";
+			System.IO.DirectoryInfo binDirectory = new System.IO.DirectoryInfo(variables.DriveLetter + BinLocation);
 			String binExtension = "*.BIN";
 			System.IO.FileInfo[] binFiles = binDirectory.GetFiles(binExtension);
 			int present = 0;
@@ -2696,8 +2696,8 @@ namespace PakTools
 					MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return;
 			}
-			BinManipulation PRJ = new BinManipulation();
-			PRJ.createUserBin(variables.DriveLetter, createBinTextBox.Text.ToUpper());
+			BinManipulation binManipulation = new BinManipulation();
+			binManipulation.createUserBin(variables.DriveLetter, createBinTextBox.Text.ToUpper());
 			createBinTextBox.Text = "";
 			// Every bin change re-runs DriveCheck, which rebuilds the grid, the tree and both
 			// combo boxes from the pack.
@@ -2714,8 +2714,8 @@ namespace PakTools
 				return;
 			}
 
-			BinManipulation PRJ = new BinManipulation();
-			PRJ.removeUserBin(variables.DriveLetter, removeBinComboBox.SelectedItem.ToString());
+			BinManipulation binManipulation = new BinManipulation();
+			binManipulation.removeUserBin(variables.DriveLetter, removeBinComboBox.SelectedItem.ToString());
 			removeBinComboBox.Refresh();
 			DriveCheck(variables.DriveLetter);
 		}
@@ -2736,9 +2736,9 @@ namespace PakTools
 				return;
 			}
 
-			BinManipulation PRJ = new BinManipulation();
+			BinManipulation binManipulation = new BinManipulation();
 			
-			PRJ.renameUserBin(variables.DriveLetter, renameBinComboBox.SelectedItem.ToString(), 
+			binManipulation.renameUserBin(variables.DriveLetter, renameBinComboBox.SelectedItem.ToString(), 
 				renameBinTextBox.Text.ToUpper());
 			renameBinComboBox.Refresh();
 			DriveCheck(variables.DriveLetter);
