@@ -18,7 +18,7 @@ namespace ProxyBin
             BinaryReader binReader = new BinaryReader(binStreamFile);
             prjArrayInfo = new int[6];
 
-            byte[] binHeader = binReader.ReadBytes(114);
+            byte[] binHeader = binReader.ReadBytes(NLTFileConstructor.PRJOptions.BINFile.sizeOfHeader);
 
             // set number of clips in bin - offset 0x6E
             prjArrayInfo[5] = binHeader[110];
