@@ -27,13 +27,13 @@ namespace BinEditor
             string prjFilePath = binDirectory.ToString() + prjFileName;
 
             //Go get the original PRJ file
-            FileStream binStream = File.OpenRead(prjFilePath);
-            BinaryReader binReader = new BinaryReader(binStream);
+            FileStream prjReadStream = File.OpenRead(prjFilePath);
+            BinaryReader prjReader = new BinaryReader(prjReadStream);
 
             // Byte 117 of the header holds the bin count and byte 115 the clip count, each one
             // byte, so at most 255 of each.
             byte[] prjFileHeader = new byte[118];
-            binReader.Read(prjFileHeader, 0, 118);
+            prjReader.Read(prjFileHeader, 0, 118);
 
             //Find out how many file names are present still.
             byte howmanyBinsRemain = prjFileHeader[117];
@@ -47,8 +47,8 @@ namespace BinEditor
             byte[] BinFileNames = new byte[binFileNamesLength];
             // The bin name slots come straight after the header, before the clip slots, so they
             // must be read in this order.
-            binReader.Read(BinFileNames, 0, binFileNamesLength);
-            binReader.Read(clipFileNames, 0, clipFileNamesLength);
+            prjReader.Read(BinFileNames, 0, binFileNamesLength);
+            prjReader.Read(clipFileNames, 0, clipFileNamesLength);
 
             //Make a list of all of the names of the bins.
             int howmanyBinstoRead = howmanyBinsRemain;
@@ -83,8 +83,8 @@ namespace BinEditor
 
             }
             // The reader is closed before the file is deleted and rewritten below.
-            binReader.Close();
-            binStream.Close();
+            prjReader.Close();
+            prjReadStream.Close();
 
             //Now that we have the select name, lets make sure a bin with this name doesn't already exist, in any letter case!.
             if (!binNameList.Contains(userBinName + ".BIN", StringComparer.OrdinalIgnoreCase))
@@ -116,26 +116,26 @@ namespace BinEditor
 
                 //Now make the .BIN file too!
                 //Write new bin name to BIN folder
-                string Createpath = binDirectory.ToString() + @"\" + userBinName + ".BIN";
+                string binFilePath = binDirectory.ToString() + @"\" + userBinName + ".BIN";
 
 
 
-                FileStream createStreamout = File.Create(Createpath);
-                BinaryWriter createWriter = new BinaryWriter(createStreamout);
+                FileStream newBinStream = File.Create(binFilePath);
+                BinaryWriter newBinWriter = new BinaryWriter(newBinStream);
 
                 //Write all the bits of the .BIN file here
 
                 //File magic number.
-                createWriter.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.MagicNumber));
+                newBinWriter.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.MagicNumber));
 
                 //Header Size in bytes
-                createWriter.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.sizeOfHeader));
+                newBinWriter.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.sizeOfHeader));
 
                 //Version of .BIN File
-                createWriter.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.versionNumber));
+                newBinWriter.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.versionNumber));
 
                 //File Name of the associated PRJ
-                createWriter.Write(NLTFileConstructor.PRJOptions.BINFile.prjFileName);
+                newBinWriter.Write(NLTFileConstructor.PRJOptions.BINFile.prjFileName);
 
                 //Bin Name
                 char[] thisFileName = new char[32];
@@ -143,28 +143,28 @@ namespace BinEditor
                 // UTF-8, so ASCII names give 32 bytes.
                 NLTFileConstructor.PRJOptions.BINFile.thisFileName = (userBinName + ".BIN").ToCharArray();
                 NLTFileConstructor.PRJOptions.BINFile.thisFileName.CopyTo(thisFileName, 0);
-                createWriter.Write(thisFileName);
+                newBinWriter.Write(thisFileName);
 
                 //User Name
                 char[] userName = new char[32];
-                NLTFileConstructor.PRJOptions.BINFile.userName = (userBinName).ToCharArray();
+                NLTFileConstructor.PRJOptions.BINFile.userName = userBinName.ToCharArray();
                 NLTFileConstructor.PRJOptions.BINFile.userName.CopyTo(userName, 0);
-                createWriter.Write(userName);
+                newBinWriter.Write(userName);
 
                 //Bin Active
-                createWriter.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.isBinActive));
+                newBinWriter.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.isBinActive));
 
                 //Clip Sort Method
-                createWriter.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.clipSortMethod));
+                newBinWriter.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.clipSortMethod));
 
                 //Number of entries
-                createWriter.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.numberOfClips));
+                newBinWriter.Write(System.Net.IPAddress.HostToNetworkOrder(NLTFileConstructor.PRJOptions.BINFile.numberOfClips));
 
 
 
                 //Close the .BIN file.
-                createWriter.Close();
-                createStreamout.Close();
+                newBinWriter.Close();
+                newBinStream.Close();
             }
             else
             {
@@ -196,11 +196,11 @@ namespace BinEditor
 
 
                     //Go get the original PRJ file
-                    FileStream binStream = File.OpenRead(prjFilePath);
-                    BinaryReader binReader = new BinaryReader(binStream);
+                    FileStream prjReadStream = File.OpenRead(prjFilePath);
+                    BinaryReader prjReader = new BinaryReader(prjReadStream);
 
                     byte[] prjFileHeader = new byte[118];
-                    binReader.Read(prjFileHeader, 0, 118);
+                    prjReader.Read(prjFileHeader, 0, 118);
 
                     //Find out how many file names are present still.
                     byte howmanyBinsRemain = prjFileHeader[117];
@@ -211,11 +211,11 @@ namespace BinEditor
                     //Read in the file names:
                     byte[] clipFileNames = new byte[clipFileNamesLength];
                     byte[] BinFileNames = new byte[binFileNamesLength];
-                    binReader.Read(BinFileNames, 0, binFileNamesLength);
-                    binReader.Read(clipFileNames, 0, clipFileNamesLength);
+                    prjReader.Read(BinFileNames, 0, binFileNamesLength);
+                    prjReader.Read(clipFileNames, 0, clipFileNamesLength);
 
-                    binReader.Close();
-                    binStream.Close();
+                    prjReader.Close();
+                    prjReadStream.Close();
 
                     char[] binName = new char[32];
                     // Sized for one fewer bin, so this assumes the selected name is present
@@ -325,11 +325,11 @@ namespace BinEditor
 
 
                     //Go get the original PRJ file
-                    FileStream binStream = File.OpenRead(prjFilePath);
-                    BinaryReader binReader = new BinaryReader(binStream);
+                    FileStream prjReadStream = File.OpenRead(prjFilePath);
+                    BinaryReader prjReader = new BinaryReader(prjReadStream);
 
                     byte[] prjFileHeader = new byte[118];
-                    binReader.Read(prjFileHeader, 0, 118);
+                    prjReader.Read(prjFileHeader, 0, 118);
 
                     //Find out how many file names are present still.
                     byte howmanyBinsRemain = prjFileHeader[117];
@@ -340,10 +340,10 @@ namespace BinEditor
                     //Read in the file names:
                     byte[] clipFileNames = new byte[clipFileNamesLength];
                     byte[] BinFileNames = new byte[binFileNamesLength];
-                    binReader.Read(BinFileNames, 0, binFileNamesLength);
-                    binReader.Read(clipFileNames, 0, clipFileNamesLength);
-                    binReader.Close();
-                    binStream.Close();
+                    prjReader.Read(BinFileNames, 0, binFileNamesLength);
+                    prjReader.Read(clipFileNames, 0, clipFileNamesLength);
+                    prjReader.Close();
+                    prjReadStream.Close();
 
                     //Convert the new string to a byte array:
                     ASCIIEncoding binNameASCII = new ASCIIEncoding();
